@@ -65,6 +65,8 @@ namespace GeneXus.Application
 		public GxContext(HttpContext httpContext)
 		{
 			this.httpContext = httpContext;
+			if (httpContext != null)
+				httpContext.Response.Charset = "utf-8";
 			httpAjaxContext = new HttpAjaxContext(this);
 			localUtil = new LocalUtil();
 			GX_webresponse = new GxHttpResponse(this);
