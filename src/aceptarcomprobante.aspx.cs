@@ -95,6 +95,10 @@ namespace GeneXus.Programs {
 												  string sPrefix )
 		{
 			GxWebStd.set_html_headers( context, 0, "", "");
+			this.A1EmpresaId = A1EmpresaId;
+			this.A2FEFechaAlta = A2FEFechaAlta;
+			this.A3FECabId = A3FECabId;
+			this.sPrefix = sPrefix;
 			BackMsgLst = context.GX_msglist;
 			context.GX_msglist = LclMsgLst;
 			RF4D2( ) ;
@@ -109,6 +113,10 @@ namespace GeneXus.Programs {
 												  string sPrefix )
 		{
 			GxWebStd.set_html_headers( context, 0, "", "");
+			this.A1EmpresaId = A1EmpresaId;
+			this.A2FEFechaAlta = A2FEFechaAlta;
+			this.A3FECabId = A3FECabId;
+			this.sPrefix = sPrefix;
 			BackMsgLst = context.GX_msglist;
 			context.GX_msglist = LclMsgLst;
 			RF4D7( ) ;
@@ -123,6 +131,10 @@ namespace GeneXus.Programs {
 												  string sPrefix )
 		{
 			GxWebStd.set_html_headers( context, 0, "", "");
+			this.A1EmpresaId = A1EmpresaId;
+			this.A2FEFechaAlta = A2FEFechaAlta;
+			this.A3FECabId = A3FECabId;
+			this.sPrefix = sPrefix;
 			BackMsgLst = context.GX_msglist;
 			context.GX_msglist = LclMsgLst;
 			RF4D6( ) ;
