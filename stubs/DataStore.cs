@@ -56,10 +56,17 @@ namespace GeneXus.Data.NTier
 			context.GetDataStore("CouldAPP");
 		}
 
+		static string connectionString;
+
+		/* read once: under System.Web a later read goes to the web configuration */
 		internal static string ConnectionString()
 		{
-			ConnectionStringSettings cs = ConfigurationManager.ConnectionStrings["Default"];
-			return cs == null ? null : cs.ConnectionString;
+			if (connectionString == null)
+			{
+				ConnectionStringSettings cs = ConfigurationManager.ConnectionStrings["Default"];
+				connectionString = cs == null ? null : cs.ConnectionString;
+			}
+			return connectionString;
 		}
 	}
 
