@@ -73,6 +73,17 @@ namespace GeneXus.Programs {
 			}
 		}
 
+		/* the type and payment labels, for the print page (arcomprobantecfe) */
+		internal void gxcombos( out GXCombobox aP0_cmbFEIDDocTipoCFE ,
+		                        out GXCombobox aP1_cmbFEIDDocFmaPago )
+		{
+			createObjects();
+			initialize();
+			PA4D2( ) ;
+			aP0_cmbFEIDDocTipoCFE = cmbFEIDDocTipoCFE;
+			aP1_cmbFEIDDocFmaPago = cmbFEIDDocFmaPago;
+		}
+
 		protected void EVT4D2( )
 		{
 			sXEvt = cgiGet( "_EventName");

@@ -37,16 +37,7 @@ namespace GeneXus.Http
 		public virtual void componentstart() { }
 		public virtual void componentdraw() { }
 
-		protected string GetNextPar()
-		{
-			if (pars == null)
-			{
-				string raw = context.HttpContext == null ? "" : context.HttpContext.Request.RawUrl;
-				int q = raw.IndexOf('?');
-				pars = q < 0 ? new string[0] : raw.Substring(q + 1).Split(',');
-			}
-			return parIdx < pars.Length ? HttpUtility.UrlDecode(pars[parIdx++]) : "";
-		}
+		protected string GetNextPar() { return GxUrlPars.Next(context, ref pars, ref parIdx); }
 
 		protected string DecryptAjaxCall(string value) { return value; }
 
@@ -120,6 +111,20 @@ namespace GeneXus.Http
 		protected void SendState()
 		{
 			GxWebStd.gx_hidden_field(context, "GX_STATE", context.httpAjaxContext.ValuesJSon());
+		}
+	}
+
+	static class GxUrlPars
+	{
+		internal static string Next(IGxContext context, ref string[] pars, ref int parIdx)
+		{
+			if (pars == null)
+			{
+				string raw = context.HttpContext == null ? "" : context.HttpContext.Request.RawUrl;
+				int q = raw.IndexOf('?');
+				pars = q < 0 ? new string[0] : raw.Substring(q + 1).Split(',');
+			}
+			return parIdx < pars.Length ? HttpUtility.UrlDecode(pars[parIdx++]) : "";
 		}
 	}
 

@@ -56,9 +56,14 @@ static class Web
 	/* The component's own URL, as the handler that web.config maps. */
 	public static string Call(string query, bool ajax = false)
 	{
+		return Run(new aceptarcomprobante(), query, ajax);
+	}
+
+	public static string Run(IHttpHandler handler, string query, bool ajax = false)
+	{
 		var request = new Request(query, null, ajax);
 		var http = new HttpContext(request);
-		new aceptarcomprobante().ProcessRequest(http);
+		handler.ProcessRequest(http);
 		http.Response.Flush();
 		return request.Output.ToString();
 	}
