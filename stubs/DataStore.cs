@@ -56,17 +56,11 @@ namespace GeneXus.Data.NTier
 			context.GetDataStore("CouldAPP");
 		}
 
-		static string connectionString;
-
-		/* read once: under System.Web a later read goes to the web configuration */
+		/* once System.Web has taken over the configuration outside a web host, the config file is opened by name */
 		internal static string ConnectionString()
 		{
-			if (connectionString == null)
-			{
-				ConnectionStringSettings cs = ConfigurationManager.ConnectionStrings["Default"];
-				connectionString = cs == null ? null : cs.ConnectionString;
-			}
-			return connectionString;
+			ConnectionStringSettings cs = ConfigurationManager.ConnectionStrings["Default"] ?? ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).ConnectionStrings.ConnectionStrings["Default"];
+			return cs == null ? null : cs.ConnectionString;
 		}
 	}
 

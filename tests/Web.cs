@@ -45,13 +45,7 @@ class Request : HttpWorkerRequest
 static class Web
 {
 	public static readonly string Cbb = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "cbb");
-	static readonly string connectionString = System.Configuration.ConfigurationManager.ConnectionStrings["Default"].ConnectionString;
-
-	static Web()
-	{
-		/* as the component's own constructor does, before System.Web takes over the configuration */
-		GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(new GxContext(null));
-	}
+	static readonly string connectionString = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).ConnectionStrings.ConnectionStrings["Default"].ConnectionString;
 
 	/* The component's own URL, as the handler that web.config maps. */
 	public static string Call(string query, bool ajax = false)
