@@ -124,7 +124,7 @@ public class ComponentTests
 			form.Add(m.Groups[1].Value + "=" + m.Groups[2].Value);
 		string posted = string.Join("&", form).Replace("W0002FEEMIRZNSOC=Comercial", "W0002FEEMIRZNSOC=Posted");
 		string again = HttpUtility.HtmlDecode(Web.Draw(1, posted));
-		Assert.Equal("Posted+Montevideo S.A.".Replace("+", " "), Value(again, "FEEMIRZNSOC"));
+		Assert.Equal("Posted Montevideo S.A.", Value(again, "FEEMIRZNSOC"));
 		Assert.Equal("7000,00", Value(again, "FETOTMNTPAGAR"));
 		Assert.Equal("31/12/26", Value(again, "FEIDDOCFCHVENC"));
 		Assert.Equal("01/12/26", Value(again, "FEIDDOCFCHEMIS"));
