@@ -70,7 +70,7 @@ public class ComponentTests
 	[InlineData(3, 182, "1300.00")]
 	public void DrawsTheQrOfTheDgiUrlWithTheAmountOfItsType(long cabId, int tipo, string amount)
 	{
-		Web.Sql("UPDATE FECab SET FEIDDocTipoCFE = " + tipo + " WHERE FECabId = " + cabId);
+		Web.Sql("UPDATE FECab SET FEIDDocTipoCFE = @p1 WHERE FECabId = @p2", tipo, cabId);
 		try
 		{
 			string nro = cabId == 1 ? "1001" : "301";
@@ -85,7 +85,7 @@ public class ComponentTests
 		}
 		finally
 		{
-			Web.Sql("UPDATE FECab SET FEIDDocTipoCFE = " + (cabId == 1 ? 111 : 182) + " WHERE FECabId = " + cabId);
+			Web.Sql("UPDATE FECab SET FEIDDocTipoCFE = @p1 WHERE FECabId = @p2", cabId == 1 ? 111 : 182, cabId);
 		}
 	}
 

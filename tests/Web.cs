@@ -81,12 +81,15 @@ static class Web
 		return new GxContext(new HttpContext(new Request("", form, false)));
 	}
 
-	public static void Sql(string sql)
+	public static void Sql(string sql, params object[] values)
 	{
 		using (var connection = new NpgsqlConnection(connectionString))
 		{
 			connection.Open();
-			new NpgsqlCommand(sql, connection).ExecuteNonQuery();
+			var command = new NpgsqlCommand(sql, connection);
+			for (int i = 0; i < values.Length; i++)
+				command.Parameters.AddWithValue("p" + (i + 1), values[i]);
+			command.ExecuteNonQuery();
 		}
 	}
 }
