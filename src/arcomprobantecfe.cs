@@ -16,6 +16,9 @@ namespace GeneXus.Programs {
 			A2FEFechaAlta = context.localUtil.ParseDateParm( GetNextPar( ));
 			A3FECabId = (long)(NumberUtil.Val( GetNextPar( ), "."));
 			AV8nompdf = GetNextPar( );
+			/* the PDF is written in the LOGS folder, under the file name of the link */
+			new prcgetparm(context ).execute(  "LOGS", out  GXt_char1) ;
+			AV8nompdf = StringUtil.Trim( GXt_char1)+System.IO.Path.GetFileName( AV8nompdf);
 			AV9FEHash = GetNextPar( );
 			executePrivate();
 		}
@@ -123,6 +126,7 @@ namespace GeneXus.Programs {
 			gxfirstwebparm = "";
 			AV8nompdf = "";
 			AV9FEHash = "";
+			GXt_char1 = "";
 			AV10Existe = false;
 			A5FEIDDocSerie = "";
 			GxReport = new GxReport(context);
@@ -189,6 +193,7 @@ namespace GeneXus.Programs {
 		private long A3FECabId ;
 		private string AV8nompdf ;
 		private string AV9FEHash ;
+		private string GXt_char1 ;
 		private bool AV10Existe ;
 		private short A4FEIDDocTipoCFE ;
 		private string A5FEIDDocSerie ;

@@ -26,7 +26,8 @@ namespace GeneXus.Http
 		{
 			context = new GxContext(httpContext);
 			IsMain = true;
-			webExecute();
+			try { webExecute(); }
+			finally { context.CloseConnections(); }
 		}
 
 		public abstract void webExecute();

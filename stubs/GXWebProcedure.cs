@@ -19,7 +19,8 @@ namespace GeneXus.Procedure
 		{
 			context = new GxContext(httpContext);
 			IsMain = true;
-			webExecute();
+			try { webExecute(); }
+			finally { context.CloseConnections(); }
 		}
 
 		public abstract void webExecute();
@@ -34,6 +35,7 @@ namespace GeneXus.Procedure
 		IGxContext context;
 		string fileName;
 		Document document;
+		FileStream stream;
 		Font font = FontFactory.GetFont(FontFactory.HELVETICA, 10);
 
 		public GxReport(IGxContext context) { this.context = context; }
@@ -42,7 +44,8 @@ namespace GeneXus.Procedure
 		{
 			this.fileName = fileName;
 			document = new Document(PageSize.A4);
-			PdfWriter.GetInstance(document, new FileStream(fileName, FileMode.Create));
+			stream = new FileStream(fileName, FileMode.Create);
+			PdfWriter.GetInstance(document, stream);
 			document.Open();
 		}
 
@@ -51,6 +54,7 @@ namespace GeneXus.Procedure
 		public void GxEndDocument()
 		{
 			document.Close();
+			stream.Dispose();
 			if (context.HttpContext == null)
 				return;
 			HttpResponse response = context.HttpContext.Response;

@@ -52,4 +52,12 @@ public class AjaxTests
 		var refusal = Assert.Throws<System.Net.WebException>(() => Web.Call(query));
 		Assert.Equal("WebComponent is not allowed to run", refusal.Message);
 	}
+
+	[Fact]
+	public void ARefusalGivesBackItsDatabaseConnection()
+	{
+		for (int i = 0; i < 100; i++)
+			Assert.Throws<System.Net.WebException>(() => Web.Call("1,20261201,1"));
+		Assert.Contains("Servicio de consultoría", Web.Call("gxajaxGridRefresh_Grid1,1,20261201,1,W0002", true));
+	}
 }

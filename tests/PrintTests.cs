@@ -18,6 +18,7 @@ public class PrintTests
 	{
 		string nompdf = Path.Combine(Path.GetTempPath(), "fact1.pdf");
 		File.Delete(nompdf);
+		Print(1, nompdf);
 		Assert.StartsWith("%PDF", Print(1, nompdf));
 		string text = Encoding.GetEncoding(1252).GetString(new PdfReader(nompdf).GetPageContent(1));
 		Assert.Contains("(Factura  Serie A  Número 1001)Tj", text);
