@@ -54,9 +54,9 @@ namespace GeneXus.Programs {
 				cmbFEIDDocTipoCFE.addItem("282", "Resguardo (Cont)", 0);
 				if ( cmbFEIDDocTipoCFE.ItemCount > 0 )
 				{
-					A4FEIDDocTipoCFE = (short)(NumberUtil.Val( cmbFEIDDocTipoCFE.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0))), "."));
+					A4FEIDDocTipoCFE = (short)(NumberUtil.Val( cmbFEIDDocTipoCFE.getValidValue(StringUtil.Trim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0))), "."));
 					n4FEIDDocTipoCFE = false;
-					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A4FEIDDocTipoCFE", StringUtil.LTrim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0)));
+					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A4FEIDDocTipoCFE", StringUtil.LTrim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0)));
 				}
 				cmbFEIDDocFmaPago.Name = "FEIDDOCFMAPAGO";
 				cmbFEIDDocFmaPago.WebTags = "";
@@ -64,9 +64,9 @@ namespace GeneXus.Programs {
 				cmbFEIDDocFmaPago.addItem("2", "Crédito", 0);
 				if ( cmbFEIDDocFmaPago.ItemCount > 0 )
 				{
-					A12FEIDDocFmaPago = (short)(NumberUtil.Val( cmbFEIDDocFmaPago.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A12FEIDDocFmaPago), 1, 0))), "."));
+					A12FEIDDocFmaPago = (short)(NumberUtil.Val( cmbFEIDDocFmaPago.getValidValue(StringUtil.Trim( StringUtil.Str( A12FEIDDocFmaPago, 1, 0))), "."));
 					n12FEIDDocFmaPago = false;
-					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A12FEIDDocFmaPago", StringUtil.Str( (decimal)(A12FEIDDocFmaPago), 1, 0));
+					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A12FEIDDocFmaPago", StringUtil.Str( A12FEIDDocFmaPago, 1, 0));
 				}
 				GX_FocusControl = edtFEEMIRznSoc_Internalname;
 				nDonePA = 1;
@@ -160,11 +160,11 @@ namespace GeneXus.Programs {
 			sSFPrefix = (String)obj[1];
 			sPrefix = sCompPrefix + sSFPrefix;
 			A1EmpresaId = Convert.ToInt64(obj[2]);
-			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( (decimal)(A1EmpresaId), 18, 0)));
+			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( A1EmpresaId, 18, 0)));
 			A2FEFechaAlta = (DateTime)obj[3];
 			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A2FEFechaAlta", context.localUtil.Format(A2FEFechaAlta, "99/99/99"));
 			A3FECabId = Convert.ToInt64(obj[4]);
-			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A3FECabId", StringUtil.LTrim( StringUtil.Str( (decimal)(A3FECabId), 15, 0)));
+			context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A3FECabId", StringUtil.LTrim( StringUtil.Str( A3FECabId, 15, 0)));
 			if ( ! GetJustCreated( ) )
 			{
 				wcpOA1EmpresaId = (long)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOA1EmpresaId"), ",", "."));

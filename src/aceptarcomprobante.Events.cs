@@ -26,7 +26,7 @@ namespace GeneXus.Programs
 			context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, imgavImprimir_Internalname, "Linktarget", imgavImprimir_Linktarget);
 			GXt_char1 = AV29nompdf;
 			new prcgetparm(context ).execute(  "LOGS", out  GXt_char1) ;
-			AV29nompdf = StringUtil.Trim( GXt_char1)+"fact"+StringUtil.Trim( StringUtil.Str( (decimal)(A3FECabId), 15, 0))+".pdf";
+			AV29nompdf = StringUtil.Trim( GXt_char1)+"fact"+StringUtil.Trim( StringUtil.Str( A3FECabId, 15, 0))+".pdf";
 			imgavImprimir_Link = formatLink("arcomprobantecfe.aspx") + "?" + UrlEncode("" +A1EmpresaId) + "," + UrlEncode(DateTimeUtil.FormatDateParm(A2FEFechaAlta)) + "," + UrlEncode("" +A3FECabId) + "," + UrlEncode(StringUtil.RTrim(AV29nompdf)) + "," + UrlEncode(StringUtil.RTrim(A231FEHash));
 			context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, imgavImprimir_Internalname, "Link", imgavImprimir_Link);
 			/* Using cursor H004D11 */
@@ -37,16 +37,16 @@ namespace GeneXus.Programs
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A5FEIDDocSerie", A5FEIDDocSerie);
 				n5FEIDDocSerie = H004D11_n5FEIDDocSerie[0];
 				A6FEIDDocNro = H004D11_A6FEIDDocNro[0];
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A6FEIDDocNro", StringUtil.LTrim( StringUtil.Str( (decimal)(A6FEIDDocNro), 7, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A6FEIDDocNro", StringUtil.LTrim( StringUtil.Str( A6FEIDDocNro, 7, 0)));
 				n6FEIDDocNro = H004D11_n6FEIDDocNro[0];
 				A4FEIDDocTipoCFE = H004D11_A4FEIDDocTipoCFE[0];
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A4FEIDDocTipoCFE", StringUtil.LTrim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A4FEIDDocTipoCFE", StringUtil.LTrim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0)));
 				n4FEIDDocTipoCFE = H004D11_n4FEIDDocTipoCFE[0];
 				A27FERECDocRecep = H004D11_A27FERECDocRecep[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A27FERECDocRecep", A27FERECDocRecep);
 				n27FERECDocRecep = H004D11_n27FERECDocRecep[0];
 				A25FERECTipoDocRecep = H004D11_A25FERECTipoDocRecep[0];
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A25FERECTipoDocRecep", StringUtil.LTrim( StringUtil.Str( (decimal)(A25FERECTipoDocRecep), 2, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A25FERECTipoDocRecep", StringUtil.LTrim( StringUtil.Str( A25FERECTipoDocRecep, 2, 0)));
 				n25FERECTipoDocRecep = H004D11_n25FERECTipoDocRecep[0];
 				A26FERECCodPaisRecep = H004D11_A26FERECCodPaisRecep[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A26FERECCodPaisRecep", A26FERECCodPaisRecep);
@@ -73,16 +73,16 @@ namespace GeneXus.Programs
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A55FETOTMntPagar", StringUtil.LTrim( StringUtil.Str( A55FETOTMntPagar, 18, 2)));
 				n55FETOTMntPagar = H004D11_n55FETOTMntPagar[0];
 				A14FEEMIRUCEmisor = H004D11_A14FEEMIRUCEmisor[0];
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A14FEEMIRUCEmisor", StringUtil.LTrim( StringUtil.Str( (decimal)(A14FEEMIRUCEmisor), 12, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A14FEEMIRUCEmisor", StringUtil.LTrim( StringUtil.Str( A14FEEMIRUCEmisor, 12, 0)));
 				n14FEEMIRUCEmisor = H004D11_n14FEEMIRUCEmisor[0];
 				A107FECAENA = H004D11_A107FECAENA[0];
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A107FECAENA", StringUtil.LTrim( StringUtil.Str( (decimal)(A107FECAENA), 11, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A107FECAENA", StringUtil.LTrim( StringUtil.Str( A107FECAENA, 11, 0)));
 				n107FECAENA = H004D11_n107FECAENA[0];
 				A106FECAEHnro = H004D11_A106FECAEHnro[0];
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A106FECAEHnro", StringUtil.LTrim( StringUtil.Str( (decimal)(A106FECAEHnro), 7, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A106FECAEHnro", StringUtil.LTrim( StringUtil.Str( A106FECAEHnro, 7, 0)));
 				n106FECAEHnro = H004D11_n106FECAEHnro[0];
 				A105FECAEDnro = H004D11_A105FECAEDnro[0];
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A105FECAEDnro", StringUtil.LTrim( StringUtil.Str( (decimal)(A105FECAEDnro), 7, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A105FECAEDnro", StringUtil.LTrim( StringUtil.Str( A105FECAEDnro, 7, 0)));
 				n105FECAEDnro = H004D11_n105FECAEDnro[0];
 				AV11FEIDDocSerie = A5FEIDDocSerie;
 				AV21FEIDDocNro = A6FEIDDocNro;
@@ -163,15 +163,15 @@ namespace GeneXus.Programs
 				}
 				GXt_char1 = AV20qr_url;
 				new numerica12string(context ).execute(  A14FEEMIRUCEmisor, out  GXt_char1) ;
-				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A14FEEMIRUCEmisor", StringUtil.LTrim( StringUtil.Str( (decimal)(A14FEEMIRUCEmisor), 12, 0)));
+				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A14FEEMIRUCEmisor", StringUtil.LTrim( StringUtil.Str( A14FEEMIRUCEmisor, 12, 0)));
 				GXt_char2 = AV20qr_url;
 				new prcconvnumeroastring2d(context ).execute(  (short)(DateTimeUtil.Day( AV5FECabTmstFirma)), out  GXt_char2) ;
 				GXt_char3 = AV20qr_url;
 				new prcconvnumeroastring2d(context ).execute(  (short)(DateTimeUtil.Month( AV5FECabTmstFirma)), out  GXt_char3) ;
-				AV20qr_url = "https://www.efactura.dgi.gub.uy/consultaQR/cfe?"+StringUtil.Trim( GXt_char1)+","+StringUtil.Trim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0))+","+StringUtil.Trim( A5FEIDDocSerie)+","+StringUtil.Trim( StringUtil.Str( (decimal)(A6FEIDDocNro), 7, 0))+","+StringUtil.Trim( StringUtil.Str( AV24montoQR, 17, 2))+","+GXt_char2+"%2F"+GXt_char3+"%2F"+StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( AV5FECabTmstFirma)), 10, 0))+","+AV25FEHash;
+				AV20qr_url = "https://www.efactura.dgi.gub.uy/consultaQR/cfe?"+StringUtil.Trim( GXt_char1)+","+StringUtil.Trim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0))+","+StringUtil.Trim( A5FEIDDocSerie)+","+StringUtil.Trim( StringUtil.Str( A6FEIDDocNro, 7, 0))+","+StringUtil.Trim( StringUtil.Str( AV24montoQR, 17, 2))+","+GXt_char2+"%2F"+GXt_char3+"%2F"+StringUtil.Trim( StringUtil.Str( DateTimeUtil.Year( AV5FECabTmstFirma), 10, 0))+","+AV25FEHash;
 				AV19data = AV20qr_url;
 				new getserverpath(context ).execute( ref  AV37Pgmname, ref  AV18AbsolutePath) ;
-				AV18AbsolutePath = StringUtil.Trim( AV18AbsolutePath)+"cbb\\"+StringUtil.Trim( StringUtil.Str( (decimal)(A14FEEMIRUCEmisor), 12, 0))+"-"+StringUtil.Trim( StringUtil.Str( (decimal)(A6FEIDDocNro), 7, 0))+"-"+StringUtil.Trim( A5FEIDDocSerie)+StringUtil.Trim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0))+".bmp";
+				AV18AbsolutePath = StringUtil.Trim( AV18AbsolutePath)+"cbb\\"+StringUtil.Trim( StringUtil.Str( A14FEEMIRUCEmisor, 12, 0))+"-"+StringUtil.Trim( StringUtil.Str( A6FEIDDocNro, 7, 0))+"-"+StringUtil.Trim( A5FEIDDocSerie)+StringUtil.Trim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0))+".bmp";
 				try
 				{
 					GxCbb.generateimage("Byte", 2, 7, "L", StringUtil.Trim( AV19data));
@@ -190,9 +190,9 @@ namespace GeneXus.Programs
 				context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, imgavQr_Internalname, "Bitmap", ((string.IsNullOrEmpty(StringUtil.RTrim( AV12QR))) ? AV38Qr_GXI : context.convertURL( context.PathToRelativeUrl( AV12QR))));
 				AV38Qr_GXI = GXDbFile.PathToUrl( AV18AbsolutePath);
 				context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, imgavQr_Internalname, "Bitmap", ((string.IsNullOrEmpty(StringUtil.RTrim( AV12QR))) ? AV38Qr_GXI : context.convertURL( context.PathToRelativeUrl( AV12QR))));
-				lblTextblockconstancia_Caption = "Constancia  nro. "+StringUtil.Str( (decimal)(A107FECAENA), 11, 0);
+				lblTextblockconstancia_Caption = "Constancia  nro. "+StringUtil.Str( A107FECAENA, 11, 0);
 				context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, lblTextblockconstancia_Internalname, "Caption", lblTextblockconstancia_Caption);
-				lblTextblockserie_Caption = "Serie "+StringUtil.Trim( A5FEIDDocSerie)+" Del "+StringUtil.Str( (decimal)(A105FECAEDnro), 7, 0)+" al "+StringUtil.Str( (decimal)(A106FECAEHnro), 7, 0);
+				lblTextblockserie_Caption = "Serie "+StringUtil.Trim( A5FEIDDocSerie)+" Del "+StringUtil.Str( A105FECAEDnro, 7, 0)+" al "+StringUtil.Str( A106FECAEHnro, 7, 0);
 				context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, lblTextblockserie_Internalname, "Caption", lblTextblockserie_Caption);
 				/* Using cursor H004D13 */
 				pr_default.execute(11, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId});
@@ -202,19 +202,19 @@ namespace GeneXus.Programs
 					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A100REFRazonRef", A100REFRazonRef);
 					n100REFRazonRef = H004D13_n100REFRazonRef[0];
 					A99REFNroCFERef = H004D13_A99REFNroCFERef[0];
-					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A99REFNroCFERef", StringUtil.LTrim( StringUtil.Str( (decimal)(A99REFNroCFERef), 7, 0)));
+					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A99REFNroCFERef", StringUtil.LTrim( StringUtil.Str( A99REFNroCFERef, 7, 0)));
 					n99REFNroCFERef = H004D13_n99REFNroCFERef[0];
 					A98REFSerie = H004D13_A98REFSerie[0];
 					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A98REFSerie", A98REFSerie);
 					n98REFSerie = H004D13_n98REFSerie[0];
 					A95REFNroLinRef = H004D13_A95REFNroLinRef[0];
-					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A95REFNroLinRef", StringUtil.LTrim( StringUtil.Str( (decimal)(A95REFNroLinRef), 2, 0)));
+					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A95REFNroLinRef", StringUtil.LTrim( StringUtil.Str( A95REFNroLinRef, 2, 0)));
 					if ( StringUtil.StrCmp(StringUtil.Trim( AV26referencias), "") != 0 )
 					{
 						AV26referencias += StringUtil.NewLine( );
 						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV26referencias", AV26referencias);
 					}
-					AV26referencias = AV26referencias+" Serie:  "+A98REFSerie+"  -  Nro: "+StringUtil.Str( (decimal)(A99REFNroCFERef), 7, 0)+"   Razon Ref: "+A100REFRazonRef+StringUtil.NewLine( );
+					AV26referencias = AV26referencias+" Serie:  "+A98REFSerie+"  -  Nro: "+StringUtil.Str( A99REFNroCFERef, 7, 0)+"   Razon Ref: "+A100REFRazonRef+StringUtil.NewLine( );
 					context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "AV26referencias", AV26referencias);
 					pr_default.readNext(11);
 				}
@@ -222,12 +222,12 @@ namespace GeneXus.Programs
 				if ( ( A4FEIDDocTipoCFE == 182 ) || ( A4FEIDDocTipoCFE == 282 ) )
 				{
 					subGrid1_Visible = 0;
-					context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, sPrefix+"Grid1ContainerDiv", "Visible", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrid1_Visible), 5, 0)));
+					context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, sPrefix+"Grid1ContainerDiv", "Visible", StringUtil.LTrim( StringUtil.Str( subGrid1_Visible, 5, 0)));
 				}
 				else
 				{
 					subGrid2_Visible = 0;
-					context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, sPrefix+"Grid2ContainerDiv", "Visible", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrid2_Visible), 5, 0)));
+					context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, sPrefix+"Grid2ContainerDiv", "Visible", StringUtil.LTrim( StringUtil.Str( subGrid2_Visible, 5, 0)));
 				}
 				break;
 			}

@@ -55,7 +55,7 @@ namespace GeneXus.Programs {
 				{
 					subGrid3_Linesclass = subGrid3_Class+"Odd";
 				}
-				subGrid3_Backcolor = (int)(0xDBECFC);
+				subGrid3_Backcolor = 0xDBECFC;
 			}
 			else if ( subGrid3_Backcolorstyle == 3 )
 			{
@@ -64,7 +64,7 @@ namespace GeneXus.Programs {
 				subGrid3_Backstyle = 1;
 				if ( ( nGXsfl_92_idx % 2 ) == 0 )
 				{
-					subGrid3_Backcolor = (int)(0xF0F8FF);
+					subGrid3_Backcolor = 0xF0F8FF;
 					if ( StringUtil.StrCmp(subGrid3_Class, "") != 0 )
 					{
 						subGrid3_Linesclass = subGrid3_Class+"Even";
@@ -72,7 +72,7 @@ namespace GeneXus.Programs {
 				}
 				else
 				{
-					subGrid3_Backcolor = (int)(0xDBECFC);
+					subGrid3_Backcolor = 0xDBECFC;
 					if ( StringUtil.StrCmp(subGrid3_Class, "") != 0 )
 					{
 						subGrid3_Linesclass = subGrid3_Class+"Odd";
@@ -99,7 +99,7 @@ namespace GeneXus.Programs {
 			// that length.
 			ROClassString = ClassString;
 			/* Subfile cell */
-			Grid3Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDRGNroLinDR_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A83DRGNroLinDR), 2, 0, ",", "")),context.localUtil.Format( (decimal)(A83DRGNroLinDR), "Z9"),"","","","","","",edtDRGNroLinDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)2,(short)0,(short)0,(short)92,(short)1,(short)1,(short)0,(bool)false,"","right"});
+			Grid3Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDRGNroLinDR_Internalname,StringUtil.LTrim( StringUtil.NToC( A83DRGNroLinDR, 2, 0, ",", "")),context.localUtil.Format( A83DRGNroLinDR, "Z9"),"","","","","","",edtDRGNroLinDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)2,(short)0,(short)0,(short)92,(short)1,(short)1,(short)0,false,"","right"});
 			if ( Grid3Container.GetWrapped() == 1 )
 			{
 				context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\""+""+"\">") ;
@@ -110,7 +110,7 @@ namespace GeneXus.Programs {
 			// The next column works the same way for A86DRGCodDR, with length 3 and picture "ZZ9".
 			ROClassString = ClassString;
 			/* Subfile cell */
-			Grid3Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDRGCodDR_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A86DRGCodDR), 3, 0, ",", "")),context.localUtil.Format( (decimal)(A86DRGCodDR), "ZZ9"),"","","","","","",edtDRGCodDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)3,(short)0,(short)0,(short)92,(short)1,(short)1,(short)0,(bool)false,"","right"});
+			Grid3Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDRGCodDR_Internalname,StringUtil.LTrim( StringUtil.NToC( A86DRGCodDR, 3, 0, ",", "")),context.localUtil.Format( A86DRGCodDR, "ZZ9"),"","","","","","",edtDRGCodDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)3,(short)0,(short)0,(short)92,(short)1,(short)1,(short)0,false,"","right"});
 			if ( Grid3Container.GetWrapped() == 1 )
 			{
 				context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\""+""+"\">") ;
@@ -122,7 +122,7 @@ namespace GeneXus.Programs {
 			// the width is 50 and the cell aligns left.
 			ROClassString = ClassString;
 			/* Subfile cell */
-			Grid3Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDRGGlosaDR_Internalname,StringUtil.RTrim( A87DRGGlosaDR),"","","","","","","",edtDRGGlosaDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)50,(short)0,(short)0,(short)92,(short)1,(short)1,(short)-1,(bool)false,"","left"});
+			Grid3Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDRGGlosaDR_Internalname,StringUtil.RTrim( A87DRGGlosaDR),"","","","","","","",edtDRGGlosaDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)50,(short)0,(short)0,(short)92,(short)1,(short)1,(short)-1,false,"","left"});
 			if ( Grid3Container.GetWrapped() == 1 )
 			{
 				context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\""+""+"\">") ;
@@ -133,7 +133,7 @@ namespace GeneXus.Programs {
 			// The next column handles A89DRGIndFactDR with length 4 and picture "ZZZ9".
 			ROClassString = ClassString;
 			/* Subfile cell */
-			Grid3Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDRGIndFactDR_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A89DRGIndFactDR), 4, 0, ",", "")),context.localUtil.Format( (decimal)(A89DRGIndFactDR), "ZZZ9"),"","","","","","",edtDRGIndFactDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)4,(short)0,(short)0,(short)92,(short)1,(short)1,(short)0,(bool)false,"","right"});
+			Grid3Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDRGIndFactDR_Internalname,StringUtil.LTrim( StringUtil.NToC( A89DRGIndFactDR, 4, 0, ",", "")),context.localUtil.Format( A89DRGIndFactDR, "ZZZ9"),"","","","","","",edtDRGIndFactDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)4,(short)0,(short)0,(short)92,(short)1,(short)1,(short)0,false,"","right"});
 			if ( Grid3Container.GetWrapped() == 1 )
 			{
 				context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\""+""+"\">") ;
@@ -144,7 +144,7 @@ namespace GeneXus.Programs {
 			// The next column handles A85DRGTpoDR as a single digit with picture "9".
 			ROClassString = ClassString;
 			/* Subfile cell */
-			Grid3Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDRGTpoDR_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A85DRGTpoDR), 1, 0, ",", "")),context.localUtil.Format( (decimal)(A85DRGTpoDR), "9"),"","","","","","",edtDRGTpoDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)92,(short)1,(short)1,(short)0,(bool)false,"","right"});
+			Grid3Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDRGTpoDR_Internalname,StringUtil.LTrim( StringUtil.NToC( A85DRGTpoDR, 1, 0, ",", "")),context.localUtil.Format( A85DRGTpoDR, "9"),"","","","","","",edtDRGTpoDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)92,(short)1,(short)1,(short)0,false,"","right"});
 			if ( Grid3Container.GetWrapped() == 1 )
 			{
 				context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\""+""+"\">") ;
@@ -155,7 +155,7 @@ namespace GeneXus.Programs {
 			// The next column handles A84DRGTpoMovDR as text of width 1.
 			ROClassString = ClassString;
 			/* Subfile cell */
-			Grid3Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDRGTpoMovDR_Internalname,StringUtil.RTrim( A84DRGTpoMovDR),"","","","","","","",edtDRGTpoMovDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)92,(short)1,(short)1,(short)-1,(bool)false,"","left"});
+			Grid3Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDRGTpoMovDR_Internalname,StringUtil.RTrim( A84DRGTpoMovDR),"","","","","","","",edtDRGTpoMovDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)92,(short)1,(short)1,(short)-1,false,"","left"});
 			if ( Grid3Container.GetWrapped() == 1 )
 			{
 				context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\""+""+"\">") ;
@@ -167,7 +167,7 @@ namespace GeneXus.Programs {
 			// also spans 18 characters: 15 integer positions, the point and 2 decimals.
 			ROClassString = ClassString;
 			/* Subfile cell */
-			Grid3Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDRGValorDR_Internalname,StringUtil.LTrim( StringUtil.NToC( A88DRGValorDR, 18, 2, ",", "")),context.localUtil.Format( A88DRGValorDR, "ZZZZZZZZZZZZZZ9.99"),"","","","","","",edtDRGValorDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)18,(short)0,(short)0,(short)92,(short)1,(short)1,(short)0,(bool)false,"","right"});
+			Grid3Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDRGValorDR_Internalname,StringUtil.LTrim( StringUtil.NToC( A88DRGValorDR, 18, 2, ",", "")),context.localUtil.Format( A88DRGValorDR, "ZZZZZZZZZZZZZZ9.99"),"","","","","","",edtDRGValorDR_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)18,(short)0,(short)0,(short)92,(short)1,(short)1,(short)0,false,"","right"});
 			// The row is added before the counter moves, so it keeps the names and index it was
 			// built with.
 			Grid3Container.AddRow(Grid3Row);
@@ -176,7 +176,7 @@ namespace GeneXus.Programs {
 			nGXsfl_92_idx = (short)(((subGrid3_Islastpage==1)&&(nGXsfl_92_idx+1>subGrid3_Recordsperpage( )) ? 1 : nGXsfl_92_idx+1));
 			// The index is left-padded to four digits, e.g. 8 becomes "0008", and used in row
 			// attributes and control names.
-			sGXsfl_92_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_92_idx), 4, 0), 4, "0");
+			sGXsfl_92_idx = StringUtil.PadL( StringUtil.LTrimStr( nGXsfl_92_idx, 4, 0), 4, "0");
 			// Names are rebuilt for the next row, e.g. sPrefix+"DRGNROLINDR_0008". They must
 			// follow the index update because the next call's column properties read them.
 			edtDRGNroLinDR_Internalname = sPrefix+"DRGNROLINDR_"+sGXsfl_92_idx;
@@ -222,7 +222,7 @@ namespace GeneXus.Programs {
 				{
 					subGrid2_Linesclass = subGrid2_Class+"Odd";
 				}
-				subGrid2_Backcolor = (int)(0xDBECFC);
+				subGrid2_Backcolor = 0xDBECFC;
 			}
 			else if ( subGrid2_Backcolorstyle == 3 )
 			{
@@ -231,7 +231,7 @@ namespace GeneXus.Programs {
 				subGrid2_Backstyle = 1;
 				if ( ( nGXsfl_100_idx % 2 ) == 0 )
 				{
-					subGrid2_Backcolor = (int)(0xF0F8FF);
+					subGrid2_Backcolor = 0xF0F8FF;
 					if ( StringUtil.StrCmp(subGrid2_Class, "") != 0 )
 					{
 						subGrid2_Linesclass = subGrid2_Class+"Even";
@@ -239,7 +239,7 @@ namespace GeneXus.Programs {
 				}
 				else
 				{
-					subGrid2_Backcolor = (int)(0xDBECFC);
+					subGrid2_Backcolor = 0xDBECFC;
 					if ( StringUtil.StrCmp(subGrid2_Class, "") != 0 )
 					{
 						subGrid2_Linesclass = subGrid2_Class+"Odd";
@@ -262,7 +262,7 @@ namespace GeneXus.Programs {
 			// aligns left.
 			ROClassString = ClassString;
 			/* Subfile cell */
-			Grid2Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDETCodRet_Internalname,StringUtil.RTrim( A74DETCodRet),"","","","","","","",edtDETCodRet_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)8,(short)0,(short)0,(short)100,(short)1,(short)1,(short)-1,(bool)false,"","left"});
+			Grid2Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDETCodRet_Internalname,StringUtil.RTrim( A74DETCodRet),"","","","","","","",edtDETCodRet_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)8,(short)0,(short)0,(short)100,(short)1,(short)1,(short)-1,false,"","left"});
 			if ( Grid2Container.GetWrapped() == 1 )
 			{
 				context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\""+""+"\">") ;
@@ -274,7 +274,7 @@ namespace GeneXus.Programs {
 			// matching 18-character picture.
 			ROClassString = ClassString;
 			/* Subfile cell */
-			Grid2Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDETMntSujetoaRet_Internalname,StringUtil.LTrim( StringUtil.NToC( A76DETMntSujetoaRet, 18, 2, ",", "")),context.localUtil.Format( A76DETMntSujetoaRet, "ZZZZZZZZZZZZZZ9.99"),"","","","","","",edtDETMntSujetoaRet_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)18,(short)0,(short)0,(short)100,(short)1,(short)1,(short)0,(bool)false,"","right"});
+			Grid2Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDETMntSujetoaRet_Internalname,StringUtil.LTrim( StringUtil.NToC( A76DETMntSujetoaRet, 18, 2, ",", "")),context.localUtil.Format( A76DETMntSujetoaRet, "ZZZZZZZZZZZZZZ9.99"),"","","","","","",edtDETMntSujetoaRet_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)18,(short)0,(short)0,(short)100,(short)1,(short)1,(short)0,false,"","right"});
 			if ( Grid2Container.GetWrapped() == 1 )
 			{
 				context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\""+""+"\">") ;
@@ -286,7 +286,7 @@ namespace GeneXus.Programs {
 			// "ZZ9.999": 3 integer positions, the point and 3 decimals.
 			ROClassString = ClassString;
 			/* Subfile cell */
-			Grid2Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDETTasa_Internalname,StringUtil.LTrim( StringUtil.NToC( A75DETTasa, 7, 3, ",", "")),context.localUtil.Format( A75DETTasa, "ZZ9.999"),"","","","","","",edtDETTasa_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)7,(short)0,(short)0,(short)100,(short)1,(short)1,(short)0,(bool)false,"","right"});
+			Grid2Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDETTasa_Internalname,StringUtil.LTrim( StringUtil.NToC( A75DETTasa, 7, 3, ",", "")),context.localUtil.Format( A75DETTasa, "ZZ9.999"),"","","","","","",edtDETTasa_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)7,(short)0,(short)0,(short)100,(short)1,(short)1,(short)0,false,"","right"});
 			if ( Grid2Container.GetWrapped() == 1 )
 			{
 				context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\""+""+"\">") ;
@@ -298,11 +298,11 @@ namespace GeneXus.Programs {
 			// 18 and 2 decimals.
 			ROClassString = ClassString;
 			/* Subfile cell */
-			Grid2Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDETValRetPerc_Internalname,StringUtil.LTrim( StringUtil.NToC( A77DETValRetPerc, 18, 2, ",", "")),context.localUtil.Format( A77DETValRetPerc, "ZZZZZZZZZZZZZZ9.99"),"","","","","","",edtDETValRetPerc_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)18,(short)0,(short)0,(short)100,(short)1,(short)1,(short)0,(bool)false,"","right"});
+			Grid2Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDETValRetPerc_Internalname,StringUtil.LTrim( StringUtil.NToC( A77DETValRetPerc, 18, 2, ",", "")),context.localUtil.Format( A77DETValRetPerc, "ZZZZZZZZZZZZZZ9.99"),"","","","","","",edtDETValRetPerc_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)18,(short)0,(short)0,(short)100,(short)1,(short)1,(short)0,false,"","right"});
 			Grid2Container.AddRow(Grid2Row);
 			// Uses the same wrap rule as Grid3, but with the Grid2 last-page flag and page size.
 			nGXsfl_100_idx = (short)(((subGrid2_Islastpage==1)&&(nGXsfl_100_idx+1>subGrid2_Recordsperpage( )) ? 1 : nGXsfl_100_idx+1));
-			sGXsfl_100_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_100_idx), 4, 0), 4, "0");
+			sGXsfl_100_idx = StringUtil.PadL( StringUtil.LTrimStr( nGXsfl_100_idx, 4, 0), 4, "0");
 			// These names are set for the next Grid2 row and carry the new four-digit suffix.
 			edtDETCodRet_Internalname = sPrefix+"DETCODRET_"+sGXsfl_100_idx;
 			edtDETMntSujetoaRet_Internalname = sPrefix+"DETMNTSUJETOARET_"+sGXsfl_100_idx;

@@ -37,7 +37,7 @@ namespace GeneXus.Programs {
 			{
 				sendrow_842( ) ;
 				nGXsfl_84_idx = (short)(((subGrid1_Islastpage==1)&&(nGXsfl_84_idx+1>subGrid1_Recordsperpage( )) ? 1 : nGXsfl_84_idx+1));
-				sGXsfl_84_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_84_idx), 4, 0), 4, "0");
+				sGXsfl_84_idx = StringUtil.PadL( StringUtil.LTrimStr( nGXsfl_84_idx, 4, 0), 4, "0");
 				SubsflControlProps_842( ) ;
 			}
 			context.GX_webresponse.AddString(Grid1Container.ToJavascriptSource());
@@ -58,7 +58,7 @@ namespace GeneXus.Programs {
 			{
 				sendrow_1006( ) ;
 				nGXsfl_100_idx = (short)(((subGrid2_Islastpage==1)&&(nGXsfl_100_idx+1>subGrid2_Recordsperpage( )) ? 1 : nGXsfl_100_idx+1));
-				sGXsfl_100_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_100_idx), 4, 0), 4, "0");
+				sGXsfl_100_idx = StringUtil.PadL( StringUtil.LTrimStr( nGXsfl_100_idx, 4, 0), 4, "0");
 				SubsflControlProps_1006( ) ;
 			}
 			context.GX_webresponse.AddString(Grid2Container.ToJavascriptSource());
@@ -82,7 +82,7 @@ namespace GeneXus.Programs {
 			{
 				sendrow_927( ) ;
 				nGXsfl_92_idx = (short)(((subGrid3_Islastpage==1)&&(nGXsfl_92_idx+1>subGrid3_Recordsperpage( )) ? 1 : nGXsfl_92_idx+1));
-				sGXsfl_92_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_92_idx), 4, 0), 4, "0");
+				sGXsfl_92_idx = StringUtil.PadL( StringUtil.LTrimStr( nGXsfl_92_idx, 4, 0), 4, "0");
 				SubsflControlProps_927( ) ;
 			}
 			context.GX_webresponse.AddString(Grid3Container.ToJavascriptSource());
@@ -159,7 +159,7 @@ namespace GeneXus.Programs {
 			Grid1Container.PageSize = subGrid1_Recordsperpage( );
 			wbStart = 84;
 			nGXsfl_84_idx = 1;
-			sGXsfl_84_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_84_idx), 4, 0), 4, "0");
+			sGXsfl_84_idx = StringUtil.PadL( StringUtil.LTrimStr( nGXsfl_84_idx, 4, 0), 4, "0");
 			SubsflControlProps_842( ) ;
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( context.wjLoc)) && ( context.nUserReturn != 1 ) )
 			{
@@ -196,7 +196,7 @@ namespace GeneXus.Programs {
 			Grid2Container.PageSize = subGrid2_Recordsperpage( );
 			wbStart = 100;
 			nGXsfl_100_idx = 1;
-			sGXsfl_100_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_100_idx), 4, 0), 4, "0");
+			sGXsfl_100_idx = StringUtil.PadL( StringUtil.LTrimStr( nGXsfl_100_idx, 4, 0), 4, "0");
 			SubsflControlProps_1006( ) ;
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( context.wjLoc)) && ( context.nUserReturn != 1 ) )
 			{
@@ -229,7 +229,7 @@ namespace GeneXus.Programs {
 			Grid3Container.PageSize = subGrid3_Recordsperpage( );
 			wbStart = 92;
 			nGXsfl_92_idx = 1;
-			sGXsfl_92_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_92_idx), 4, 0), 4, "0");
+			sGXsfl_92_idx = StringUtil.PadL( StringUtil.LTrimStr( nGXsfl_92_idx, 4, 0), 4, "0");
 			SubsflControlProps_927( ) ;
 			if ( String.IsNullOrEmpty(StringUtil.RTrim( context.wjLoc)) && ( context.nUserReturn != 1 ) )
 			{

@@ -91,17 +91,17 @@ namespace GeneXus.Programs
 						// formats it 18 wide with no decimals and LTrim removes the padding, so 42
 						// goes back to the browser as "42".
 						A1EmpresaId = (long)(NumberUtil.Val( GetNextPar( ), "."));
-						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( (decimal)(A1EmpresaId), 18, 0)));
+						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( A1EmpresaId, 18, 0)));
 						// The date is echoed back with the "99/99/99" picture, a two-digit day,
 						// month and year shape.
 						A2FEFechaAlta = context.localUtil.ParseDateParm( GetNextPar( ));
 						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A2FEFechaAlta", context.localUtil.Format(A2FEFechaAlta, "99/99/99"));
 						A3FECabId = (long)(NumberUtil.Val( GetNextPar( ), "."));
-						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A3FECabId", StringUtil.LTrim( StringUtil.Str( (decimal)(A3FECabId), 15, 0)));
+						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A3FECabId", StringUtil.LTrim( StringUtil.Str( A3FECabId, 15, 0)));
 						// The component is flagged as just created before componentprepare
 						// receives the same five values in the same order they were read.
 						setjustcreated();
-						componentprepare(new Object[] {(String)sCompPrefix,(String)sSFPrefix,(long)A1EmpresaId,(DateTime)A2FEFechaAlta,(long)A3FECabId});
+						componentprepare(new Object[] {sCompPrefix,sSFPrefix,A1EmpresaId,A2FEFechaAlta,A3FECabId});
 						componentstart();
 						// componentdraw output is wrapped between the start and end component
 						// markers of the ajax response, so the browser can place it under sPrefix.
@@ -153,9 +153,9 @@ namespace GeneXus.Programs
 						AV37Pgmname = "AceptarComprobante";
 						context.Gx_err = 0;
 						edtavFeemitelefono_Enabled = 0;
-						context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtavFeemitelefono_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtavFeemitelefono_Enabled), 5, 0)));
+						context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtavFeemitelefono_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtavFeemitelefono_Enabled, 5, 0)));
 						edtavResolucion_dgi_Enabled = 0;
-						context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtavResolucion_dgi_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtavResolucion_dgi_Enabled), 5, 0)));
+						context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtavResolucion_dgi_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtavResolucion_dgi_Enabled, 5, 0)));
 						// The combo is refilled with a fixed list of value/label pairs. The same
 						// list is repeated in the Grid3 and Grid2 refresh branches, so a change to
 						// the items has to be made in all three places to keep the grids
@@ -207,11 +207,11 @@ namespace GeneXus.Programs
 						// back into a short and echoed to the browser.
 						if ( cmbFEIDDocTipoCFE.ItemCount > 0 )
 						{
-							A4FEIDDocTipoCFE = (short)(NumberUtil.Val( cmbFEIDDocTipoCFE.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0))), "."));
+							A4FEIDDocTipoCFE = (short)(NumberUtil.Val( cmbFEIDDocTipoCFE.getValidValue(StringUtil.Trim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0))), "."));
 							// The n4 flag paired with the attribute is set to false whenever the
 							// combo has items, right after the value is coerced.
 							n4FEIDDocTipoCFE = false;
-							context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A4FEIDDocTipoCFE", StringUtil.LTrim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0)));
+							context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A4FEIDDocTipoCFE", StringUtil.LTrim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0)));
 						}
 						// The payment-form combo has two items, values "1" and "2". Its value is
 						// formatted one digit wide, so it is echoed without LTrim because a
@@ -222,19 +222,19 @@ namespace GeneXus.Programs
 						cmbFEIDDocFmaPago.addItem("2", "Crédito", 0);
 						if ( cmbFEIDDocFmaPago.ItemCount > 0 )
 						{
-							A12FEIDDocFmaPago = (short)(NumberUtil.Val( cmbFEIDDocFmaPago.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A12FEIDDocFmaPago), 1, 0))), "."));
+							A12FEIDDocFmaPago = (short)(NumberUtil.Val( cmbFEIDDocFmaPago.getValidValue(StringUtil.Trim( StringUtil.Str( A12FEIDDocFmaPago, 1, 0))), "."));
 							n12FEIDDocFmaPago = false;
-							context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A12FEIDDocFmaPago", StringUtil.Str( (decimal)(A12FEIDDocFmaPago), 1, 0));
+							context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A12FEIDDocFmaPago", StringUtil.Str( A12FEIDDocFmaPago, 1, 0));
 						}
 						// The three document keys follow the fixed combo setup in the parameter
 						// stream, in the same order as in dyncomponent, and then the prefix comes
 						// last. gxgrGrid1_refresh receives them in that same order.
 						A1EmpresaId = (long)(NumberUtil.Val( GetNextPar( ), "."));
-						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( (decimal)(A1EmpresaId), 18, 0)));
+						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( A1EmpresaId, 18, 0)));
 						A2FEFechaAlta = context.localUtil.ParseDateParm( GetNextPar( ));
 						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A2FEFechaAlta", context.localUtil.Format(A2FEFechaAlta, "99/99/99"));
 						A3FECabId = (long)(NumberUtil.Val( GetNextPar( ), "."));
-						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A3FECabId", StringUtil.LTrim( StringUtil.Str( (decimal)(A3FECabId), 15, 0)));
+						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A3FECabId", StringUtil.LTrim( StringUtil.Str( A3FECabId, 15, 0)));
 						sPrefix = GetNextPar( );
 						// Default properties are initialised only after sPrefix is read from the
 						// request, so they apply under the caller's prefix.
@@ -273,9 +273,9 @@ namespace GeneXus.Programs
 						AV37Pgmname = "AceptarComprobante";
 						context.Gx_err = 0;
 						edtavFeemitelefono_Enabled = 0;
-						context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtavFeemitelefono_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtavFeemitelefono_Enabled), 5, 0)));
+						context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtavFeemitelefono_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtavFeemitelefono_Enabled, 5, 0)));
 						edtavResolucion_dgi_Enabled = 0;
-						context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtavResolucion_dgi_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtavResolucion_dgi_Enabled), 5, 0)));
+						context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtavResolucion_dgi_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtavResolucion_dgi_Enabled, 5, 0)));
 						cmbFEIDDocTipoCFE.Name = "FEIDDOCTIPOCFE";
 						cmbFEIDDocTipoCFE.WebTags = "";
 						cmbFEIDDocTipoCFE.addItem("101", "Ticket", 0);
@@ -323,9 +323,9 @@ namespace GeneXus.Programs
 							// Same coercion as in the Grid1 branch: the value goes to the combo as
 							// a trimmed three-digit string, for example 111 becomes "111", and the
 							// result is parsed back into a short.
-							A4FEIDDocTipoCFE = (short)(NumberUtil.Val( cmbFEIDDocTipoCFE.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0))), "."));
+							A4FEIDDocTipoCFE = (short)(NumberUtil.Val( cmbFEIDDocTipoCFE.getValidValue(StringUtil.Trim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0))), "."));
 							n4FEIDDocTipoCFE = false;
-							context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A4FEIDDocTipoCFE", StringUtil.LTrim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0)));
+							context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A4FEIDDocTipoCFE", StringUtil.LTrim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0)));
 						}
 						cmbFEIDDocFmaPago.Name = "FEIDDOCFMAPAGO";
 						cmbFEIDDocFmaPago.WebTags = "";
@@ -333,19 +333,19 @@ namespace GeneXus.Programs
 						cmbFEIDDocFmaPago.addItem("2", "Crédito", 0);
 						if ( cmbFEIDDocFmaPago.ItemCount > 0 )
 						{
-							A12FEIDDocFmaPago = (short)(NumberUtil.Val( cmbFEIDDocFmaPago.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A12FEIDDocFmaPago), 1, 0))), "."));
+							A12FEIDDocFmaPago = (short)(NumberUtil.Val( cmbFEIDDocFmaPago.getValidValue(StringUtil.Trim( StringUtil.Str( A12FEIDDocFmaPago, 1, 0))), "."));
 							n12FEIDDocFmaPago = false;
-							context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A12FEIDDocFmaPago", StringUtil.Str( (decimal)(A12FEIDDocFmaPago), 1, 0));
+							context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A12FEIDDocFmaPago", StringUtil.Str( A12FEIDDocFmaPago, 1, 0));
 						}
 						// Keys and prefix are read in the same order as the Grid1 refresh branch.
 						// A caller that sends them in another order would assign the values to the
 						// wrong fields.
 						A1EmpresaId = (long)(NumberUtil.Val( GetNextPar( ), "."));
-						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( (decimal)(A1EmpresaId), 18, 0)));
+						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( A1EmpresaId, 18, 0)));
 						A2FEFechaAlta = context.localUtil.ParseDateParm( GetNextPar( ));
 						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A2FEFechaAlta", context.localUtil.Format(A2FEFechaAlta, "99/99/99"));
 						A3FECabId = (long)(NumberUtil.Val( GetNextPar( ), "."));
-						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A3FECabId", StringUtil.LTrim( StringUtil.Str( (decimal)(A3FECabId), 15, 0)));
+						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A3FECabId", StringUtil.LTrim( StringUtil.Str( A3FECabId, 15, 0)));
 						sPrefix = GetNextPar( );
 						init_default_properties( ) ;
 						setAjaxCallMode();
@@ -380,9 +380,9 @@ namespace GeneXus.Programs
 						AV37Pgmname = "AceptarComprobante";
 						context.Gx_err = 0;
 						edtavFeemitelefono_Enabled = 0;
-						context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtavFeemitelefono_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtavFeemitelefono_Enabled), 5, 0)));
+						context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtavFeemitelefono_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtavFeemitelefono_Enabled, 5, 0)));
 						edtavResolucion_dgi_Enabled = 0;
-						context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtavResolucion_dgi_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtavResolucion_dgi_Enabled), 5, 0)));
+						context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtavResolucion_dgi_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtavResolucion_dgi_Enabled, 5, 0)));
 						cmbFEIDDocTipoCFE.Name = "FEIDDOCTIPOCFE";
 						cmbFEIDDocTipoCFE.WebTags = "";
 						cmbFEIDDocTipoCFE.addItem("101", "Ticket", 0);
@@ -430,9 +430,9 @@ namespace GeneXus.Programs
 							// The type combo's valid-value coercion again: for example 112 becomes
 							// "112" before getValidValue, and the result is parsed back into a
 							// short.
-							A4FEIDDocTipoCFE = (short)(NumberUtil.Val( cmbFEIDDocTipoCFE.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0))), "."));
+							A4FEIDDocTipoCFE = (short)(NumberUtil.Val( cmbFEIDDocTipoCFE.getValidValue(StringUtil.Trim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0))), "."));
 							n4FEIDDocTipoCFE = false;
-							context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A4FEIDDocTipoCFE", StringUtil.LTrim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0)));
+							context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A4FEIDDocTipoCFE", StringUtil.LTrim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0)));
 						}
 						cmbFEIDDocFmaPago.Name = "FEIDDOCFMAPAGO";
 						cmbFEIDDocFmaPago.WebTags = "";
@@ -440,18 +440,18 @@ namespace GeneXus.Programs
 						cmbFEIDDocFmaPago.addItem("2", "Crédito", 0);
 						if ( cmbFEIDDocFmaPago.ItemCount > 0 )
 						{
-							A12FEIDDocFmaPago = (short)(NumberUtil.Val( cmbFEIDDocFmaPago.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A12FEIDDocFmaPago), 1, 0))), "."));
+							A12FEIDDocFmaPago = (short)(NumberUtil.Val( cmbFEIDDocFmaPago.getValidValue(StringUtil.Trim( StringUtil.Str( A12FEIDDocFmaPago, 1, 0))), "."));
 							n12FEIDDocFmaPago = false;
-							context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A12FEIDDocFmaPago", StringUtil.Str( (decimal)(A12FEIDDocFmaPago), 1, 0));
+							context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A12FEIDDocFmaPago", StringUtil.Str( A12FEIDDocFmaPago, 1, 0));
 						}
 						// Company id, date and header id, then the prefix, are consumed in the
 						// order gxgrGrid2_refresh expects them.
 						A1EmpresaId = (long)(NumberUtil.Val( GetNextPar( ), "."));
-						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( (decimal)(A1EmpresaId), 18, 0)));
+						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A1EmpresaId", StringUtil.LTrim( StringUtil.Str( A1EmpresaId, 18, 0)));
 						A2FEFechaAlta = context.localUtil.ParseDateParm( GetNextPar( ));
 						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A2FEFechaAlta", context.localUtil.Format(A2FEFechaAlta, "99/99/99"));
 						A3FECabId = (long)(NumberUtil.Val( GetNextPar( ), "."));
-						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A3FECabId", StringUtil.LTrim( StringUtil.Str( (decimal)(A3FECabId), 15, 0)));
+						context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A3FECabId", StringUtil.LTrim( StringUtil.Str( A3FECabId, 15, 0)));
 						sPrefix = GetNextPar( );
 						init_default_properties( ) ;
 						setAjaxCallMode();

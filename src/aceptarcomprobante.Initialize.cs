@@ -39,7 +39,7 @@ namespace GeneXus.Programs {
          // DateTime.MinValue is the empty value used for every date in this method, both for
          // scalar fields and for the single slot of each date buffer. DateTime cannot be null, so
          // a "no date" test has to compare against this value.
-         wcpOA2FEFechaAlta = (DateTime)(DateTime.MinValue);
+         wcpOA2FEFechaAlta = DateTime.MinValue;
          // The request and parameter strings start as empty strings rather than null, so string
          // operations on them before a value is assigned do not throw.
          gxfirstwebparm = "";

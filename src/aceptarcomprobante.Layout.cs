@@ -40,9 +40,9 @@ namespace GeneXus.Programs {
 			{
 				wbStart = -1;
 				Grid1Container.AddObjectProperty("Class", subGrid1_Class);
-				Grid1Container.AddObjectProperty("Width", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrid1_Width), 10, 0))+"%");
-				Grid1Container.AddObjectProperty("Backcolorstyle", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrid1_Backcolorstyle), 1, 0)));
-				Grid1Container.AddObjectProperty("Visible", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrid1_Visible), 5, 0)));
+				Grid1Container.AddObjectProperty("Width", StringUtil.LTrim( StringUtil.Str( subGrid1_Width, 10, 0))+"%");
+				Grid1Container.AddObjectProperty("Backcolorstyle", StringUtil.LTrim( StringUtil.Str( subGrid1_Backcolorstyle, 1, 0)));
+				Grid1Container.AddObjectProperty("Visible", StringUtil.LTrim( StringUtil.Str( subGrid1_Visible, 5, 0)));
 				Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
 				Grid1Column.AddObjectProperty("Title", "Nro");
 				Grid1Container.AddColumnProperties(Grid1Column);
@@ -93,7 +93,7 @@ namespace GeneXus.Programs {
 			{
 				wbStart = -1;
 				Grid3Container.AddObjectProperty("Class", subGrid3_Class);
-				Grid3Container.AddObjectProperty("Backcolorstyle", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrid3_Backcolorstyle), 1, 0)));
+				Grid3Container.AddObjectProperty("Backcolorstyle", StringUtil.LTrim( StringUtil.Str( subGrid3_Backcolorstyle, 1, 0)));
 				Grid3Column = GXWebColumn.GetNew(isAjaxCallMode( ));
 				Grid3Column.AddObjectProperty("Title", "Nro");
 				Grid3Container.AddColumnProperties(Grid3Column);
@@ -144,8 +144,8 @@ namespace GeneXus.Programs {
 			{
 				wbStart = -1;
 				Grid2Container.AddObjectProperty("Class", subGrid2_Class);
-				Grid2Container.AddObjectProperty("Backcolorstyle", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrid2_Backcolorstyle), 1, 0)));
-				Grid2Container.AddObjectProperty("Visible", StringUtil.LTrim( StringUtil.Str( (decimal)(subGrid2_Visible), 5, 0)));
+				Grid2Container.AddObjectProperty("Backcolorstyle", StringUtil.LTrim( StringUtil.Str( subGrid2_Backcolorstyle, 1, 0)));
+				Grid2Container.AddObjectProperty("Visible", StringUtil.LTrim( StringUtil.Str( subGrid2_Visible, 5, 0)));
 				Grid2Column = GXWebColumn.GetNew(isAjaxCallMode( ));
 				Grid2Column.AddObjectProperty("Title", "Código");
 				Grid2Container.AddColumnProperties(Grid2Column);
@@ -200,13 +200,13 @@ namespace GeneXus.Programs {
 				context.WriteHtmlText( "<tr>") ;
 				context.WriteHtmlText( "<td colspan=\"2\">") ;
 				/* Single line edit */
-				GxWebStd.gx_single_line_edit( context, edtFEEMIRznSoc_Internalname, StringUtil.RTrim( A15FEEMIRznSoc), "", TempTags, "", "", "", "", "", edtFEEMIRznSoc_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)400, "px", (short)17, "px", (short)150, (short)0, (short)0, (short)0, (short)1, (short)1, (short)-1, (bool)false, "", "left");
+				GxWebStd.gx_single_line_edit( context, edtFEEMIRznSoc_Internalname, StringUtil.RTrim( A15FEEMIRznSoc), "", TempTags, "", "", "", "", "", edtFEEMIRznSoc_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)400, "px", (short)17, "px", (short)150, (short)0, (short)0, (short)0, (short)1, (short)1, (short)-1, false, "", "left");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "<tr>") ;
 				context.WriteHtmlText( "<td colspan=\"2\">") ;
 				/* Single line edit */
-				GxWebStd.gx_single_line_edit( context, edtFEEMIDomFiscal_Internalname, StringUtil.RTrim( A22FEEMIDomFiscal), "", TempTags, "", "", "", "", "", edtFEEMIDomFiscal_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)400, "px", (short)17, "px", (short)70, (short)0, (short)0, (short)0, (short)1, (short)1, (short)-1, (bool)false, "", "left");
+				GxWebStd.gx_single_line_edit( context, edtFEEMIDomFiscal_Internalname, StringUtil.RTrim( A22FEEMIDomFiscal), "", TempTags, "", "", "", "", "", edtFEEMIDomFiscal_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)400, "px", (short)17, "px", (short)70, (short)0, (short)0, (short)0, (short)1, (short)1, (short)-1, false, "", "left");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "<tr>") ;
@@ -216,7 +216,7 @@ namespace GeneXus.Programs {
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td>") ;
 				/* Single line edit */
-				GxWebStd.gx_single_line_edit( context, edtavFeemitelefono_Internalname, StringUtil.RTrim( AV10FEEMITelefono), "", TempTags, "", "", "", "", "", edtavFeemitelefono_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)(edtavFeemitelefono_Enabled), (short)0, "text", "", (short)150, "px", (short)17, "px", (short)20, (short)0, (short)0, (short)0, (short)1, (short)1, (short)-1, (bool)false, "", "left");
+				GxWebStd.gx_single_line_edit( context, edtavFeemitelefono_Internalname, StringUtil.RTrim( AV10FEEMITelefono), "", TempTags, "", "", "", "", "", edtavFeemitelefono_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)(edtavFeemitelefono_Enabled), (short)0, "text", "", (short)150, "px", (short)17, "px", (short)20, (short)0, (short)0, (short)0, (short)1, (short)1, (short)-1, false, "", "left");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "</tbody>") ;
@@ -261,7 +261,7 @@ namespace GeneXus.Programs {
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td>") ;
 				/* Single line edit */
-				GxWebStd.gx_single_line_edit( context, edtFEEMIRUCEmisor_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A14FEEMIRUCEmisor), 12, 0, ",", "")), context.localUtil.Format( (decimal)(A14FEEMIRUCEmisor), "ZZZZZZZZZZZ9"), TempTags, "", "", "", "", "", edtFEEMIRUCEmisor_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)100, "px", (short)17, "px", (short)12, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, (bool)false, "", "right");
+				GxWebStd.gx_single_line_edit( context, edtFEEMIRUCEmisor_Internalname, StringUtil.LTrim( StringUtil.NToC( A14FEEMIRUCEmisor, 12, 0, ",", "")), context.localUtil.Format( A14FEEMIRUCEmisor, "ZZZZZZZZZZZ9"), TempTags, "", "", "", "", "", edtFEEMIRUCEmisor_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)100, "px", (short)17, "px", (short)12, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, false, "", "right");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "</tbody>") ;
@@ -327,25 +327,25 @@ namespace GeneXus.Programs {
 				context.WriteHtmlText( "<tr>") ;
 				context.WriteHtmlText( "<td>") ;
 				/* ComboBox */
-				cmbFEIDDocTipoCFE.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0));
-				GxWebStd.gx_combobox_ctrl1( context, cmbFEIDDocTipoCFE, cmbFEIDDocTipoCFE_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0)), 1, TempTags, 1, 0, 0, "", 0, "px", 0, "px", ClassString, StyleString, "", cmbFEIDDocTipoCFE_Jsonclick);
+				cmbFEIDDocTipoCFE.CurrentValue = StringUtil.Trim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0));
+				GxWebStd.gx_combobox_ctrl1( context, cmbFEIDDocTipoCFE, cmbFEIDDocTipoCFE_Internalname, StringUtil.Trim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0)), 1, TempTags, 1, 0, 0, "", 0, "px", 0, "px", ClassString, StyleString, "", cmbFEIDDocTipoCFE_Jsonclick);
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td>") ;
 				/* Single line edit */
-				GxWebStd.gx_single_line_edit( context, edtFEIDDocSerie_Internalname, StringUtil.RTrim( A5FEIDDocSerie), "", TempTags, "", "", "", "", "", edtFEIDDocSerie_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)30, "px", (short)17, "px", (short)2, (short)0, (short)0, (short)0, (short)1, (short)1, (short)-1, (bool)false, "", "left");
+				GxWebStd.gx_single_line_edit( context, edtFEIDDocSerie_Internalname, StringUtil.RTrim( A5FEIDDocSerie), "", TempTags, "", "", "", "", "", edtFEIDDocSerie_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)30, "px", (short)17, "px", (short)2, (short)0, (short)0, (short)0, (short)1, (short)1, (short)-1, false, "", "left");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td>") ;
 				/* Single line edit */
-				GxWebStd.gx_single_line_edit( context, edtFEIDDocNro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A6FEIDDocNro), 7, 0, ",", "")), context.localUtil.Format( (decimal)(A6FEIDDocNro), "ZZZZZZ9"), TempTags, "", "", "", "", "", edtFEIDDocNro_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)60, "px", (short)17, "px", (short)7, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, (bool)false, "", "right");
+				GxWebStd.gx_single_line_edit( context, edtFEIDDocNro_Internalname, StringUtil.LTrim( StringUtil.NToC( A6FEIDDocNro, 7, 0, ",", "")), context.localUtil.Format( A6FEIDDocNro, "ZZZZZZ9"), TempTags, "", "", "", "", "", edtFEIDDocNro_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)60, "px", (short)17, "px", (short)7, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, false, "", "right");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td>") ;
 				/* ComboBox */
-				cmbFEIDDocFmaPago.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A12FEIDDocFmaPago), 1, 0));
-				GxWebStd.gx_combobox_ctrl1( context, cmbFEIDDocFmaPago, cmbFEIDDocFmaPago_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(A12FEIDDocFmaPago), 1, 0)), 1, TempTags, 1, 0, 0, "", 0, "px", 0, "px", ClassString, StyleString, "", cmbFEIDDocFmaPago_Jsonclick);
+				cmbFEIDDocFmaPago.CurrentValue = StringUtil.Trim( StringUtil.Str( A12FEIDDocFmaPago, 1, 0));
+				GxWebStd.gx_combobox_ctrl1( context, cmbFEIDDocFmaPago, cmbFEIDDocFmaPago_Internalname, StringUtil.Trim( StringUtil.Str( A12FEIDDocFmaPago, 1, 0)), 1, TempTags, 1, 0, 0, "", 0, "px", 0, "px", ClassString, StyleString, "", cmbFEIDDocFmaPago_Jsonclick);
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td>") ;
 				/* Single line edit */
-				GxWebStd.gx_single_line_edit( context, edtFEIDDocFchVenc_Internalname, context.localUtil.Format(A13FEIDDocFchVenc, "99/99/99"), context.localUtil.Format( A13FEIDDocFchVenc, "99/99/99"), TempTags, "", "", "", "", "", edtFEIDDocFchVenc_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)70, "px", (short)17, "px", (short)8, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, (bool)false, "", "right");
+				GxWebStd.gx_single_line_edit( context, edtFEIDDocFchVenc_Internalname, context.localUtil.Format(A13FEIDDocFchVenc, "99/99/99"), context.localUtil.Format( A13FEIDDocFchVenc, "99/99/99"), TempTags, "", "", "", "", "", edtFEIDDocFchVenc_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)70, "px", (short)17, "px", (short)8, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, false, "", "right");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "</tbody>") ;
@@ -476,7 +476,7 @@ namespace GeneXus.Programs {
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td>") ;
 				/* Single line edit */
-				GxWebStd.gx_single_line_edit( context, edtFEIDDocFchEmis_Internalname, context.localUtil.Format(A7FEIDDocFchEmis, "99/99/99"), context.localUtil.Format( A7FEIDDocFchEmis, "99/99/99"), TempTags, "", "", "", "", "", edtFEIDDocFchEmis_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)70, "px", (short)17, "px", (short)8, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, (bool)false, "", "right");
+				GxWebStd.gx_single_line_edit( context, edtFEIDDocFchEmis_Internalname, context.localUtil.Format(A7FEIDDocFchEmis, "99/99/99"), context.localUtil.Format( A7FEIDDocFchEmis, "99/99/99"), TempTags, "", "", "", "", "", edtFEIDDocFchEmis_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)70, "px", (short)17, "px", (short)8, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, false, "", "right");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "<tr>") ;
@@ -486,7 +486,7 @@ namespace GeneXus.Programs {
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td>") ;
 				/* Single line edit */
-				GxWebStd.gx_single_line_edit( context, edtFETOTTpoMoneda_Internalname, StringUtil.RTrim( A34FETOTTpoMoneda), "", TempTags, "", "", "", "", "", edtFETOTTpoMoneda_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)40, "px", (short)17, "px", (short)3, (short)0, (short)0, (short)0, (short)1, (short)1, (short)-1, (bool)false, "", "left");
+				GxWebStd.gx_single_line_edit( context, edtFETOTTpoMoneda_Internalname, StringUtil.RTrim( A34FETOTTpoMoneda), "", TempTags, "", "", "", "", "", edtFETOTTpoMoneda_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)40, "px", (short)17, "px", (short)3, (short)0, (short)0, (short)0, (short)1, (short)1, (short)-1, false, "", "left");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "</tbody>") ;
@@ -571,7 +571,7 @@ namespace GeneXus.Programs {
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td>") ;
 				/* Single line edit */
-				GxWebStd.gx_single_line_edit( context, edtFETOTMntNoGrv_Internalname, StringUtil.LTrim( StringUtil.NToC( A36FETOTMntNoGrv, 18, 2, ",", "")), context.localUtil.Format( A36FETOTMntNoGrv, "ZZZZZZZZZZZZZZ9.99"), TempTags, "", "", "", "", "", edtFETOTMntNoGrv_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)120, "px", (short)17, "px", (short)18, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, (bool)false, "", "right");
+				GxWebStd.gx_single_line_edit( context, edtFETOTMntNoGrv_Internalname, StringUtil.LTrim( StringUtil.NToC( A36FETOTMntNoGrv, 18, 2, ",", "")), context.localUtil.Format( A36FETOTMntNoGrv, "ZZZZZZZZZZZZZZ9.99"), TempTags, "", "", "", "", "", edtFETOTMntNoGrv_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)120, "px", (short)17, "px", (short)18, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, false, "", "right");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "<tr>") ;
@@ -581,7 +581,7 @@ namespace GeneXus.Programs {
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td>") ;
 				/* Single line edit */
-				GxWebStd.gx_single_line_edit( context, edtFETOTMntNetoIVATasaBasica_Internalname, StringUtil.LTrim( StringUtil.NToC( A41FETOTMntNetoIVATasaBasica, 18, 2, ",", "")), context.localUtil.Format( A41FETOTMntNetoIVATasaBasica, "ZZZZZZZZZZZZZZ9.99"), TempTags, "", "", "", "", "", edtFETOTMntNetoIVATasaBasica_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)120, "px", (short)17, "px", (short)18, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, (bool)false, "", "right");
+				GxWebStd.gx_single_line_edit( context, edtFETOTMntNetoIVATasaBasica_Internalname, StringUtil.LTrim( StringUtil.NToC( A41FETOTMntNetoIVATasaBasica, 18, 2, ",", "")), context.localUtil.Format( A41FETOTMntNetoIVATasaBasica, "ZZZZZZZZZZZZZZ9.99"), TempTags, "", "", "", "", "", edtFETOTMntNetoIVATasaBasica_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)120, "px", (short)17, "px", (short)18, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, false, "", "right");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "<tr>") ;
@@ -591,7 +591,7 @@ namespace GeneXus.Programs {
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td>") ;
 				/* Single line edit */
-				GxWebStd.gx_single_line_edit( context, edtFETOTMntIVATasaBasica_Internalname, StringUtil.LTrim( StringUtil.NToC( A46FETOTMntIVATasaBasica, 18, 2, ",", "")), context.localUtil.Format( A46FETOTMntIVATasaBasica, "ZZZZZZZZZZZZZZ9.99"), TempTags, "", "", "", "", "", edtFETOTMntIVATasaBasica_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)120, "px", (short)17, "px", (short)18, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, (bool)false, "", "right");
+				GxWebStd.gx_single_line_edit( context, edtFETOTMntIVATasaBasica_Internalname, StringUtil.LTrim( StringUtil.NToC( A46FETOTMntIVATasaBasica, 18, 2, ",", "")), context.localUtil.Format( A46FETOTMntIVATasaBasica, "ZZZZZZZZZZZZZZ9.99"), TempTags, "", "", "", "", "", edtFETOTMntIVATasaBasica_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)120, "px", (short)17, "px", (short)18, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, false, "", "right");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "<tr>") ;
@@ -601,7 +601,7 @@ namespace GeneXus.Programs {
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td>") ;
 				/* Single line edit */
-				GxWebStd.gx_single_line_edit( context, edtFETOTMntNetoIvaTasaMin_Internalname, StringUtil.LTrim( StringUtil.NToC( A40FETOTMntNetoIvaTasaMin, 18, 2, ",", "")), context.localUtil.Format( A40FETOTMntNetoIvaTasaMin, "ZZZZZZZZZZZZZZ9.99"), TempTags, "", "", "", "", "", edtFETOTMntNetoIvaTasaMin_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)120, "px", (short)17, "px", (short)18, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, (bool)false, "", "right");
+				GxWebStd.gx_single_line_edit( context, edtFETOTMntNetoIvaTasaMin_Internalname, StringUtil.LTrim( StringUtil.NToC( A40FETOTMntNetoIvaTasaMin, 18, 2, ",", "")), context.localUtil.Format( A40FETOTMntNetoIvaTasaMin, "ZZZZZZZZZZZZZZ9.99"), TempTags, "", "", "", "", "", edtFETOTMntNetoIvaTasaMin_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)120, "px", (short)17, "px", (short)18, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, false, "", "right");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "<tr>") ;
@@ -611,7 +611,7 @@ namespace GeneXus.Programs {
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td>") ;
 				/* Single line edit */
-				GxWebStd.gx_single_line_edit( context, edtFETOTMntIVATasaMin_Internalname, StringUtil.LTrim( StringUtil.NToC( A45FETOTMntIVATasaMin, 18, 2, ",", "")), context.localUtil.Format( A45FETOTMntIVATasaMin, "ZZZZZZZZZZZZZZ9.99"), TempTags, "", "", "", "", "", edtFETOTMntIVATasaMin_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)120, "px", (short)17, "px", (short)18, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, (bool)false, "", "right");
+				GxWebStd.gx_single_line_edit( context, edtFETOTMntIVATasaMin_Internalname, StringUtil.LTrim( StringUtil.NToC( A45FETOTMntIVATasaMin, 18, 2, ",", "")), context.localUtil.Format( A45FETOTMntIVATasaMin, "ZZZZZZZZZZZZZZ9.99"), TempTags, "", "", "", "", "", edtFETOTMntIVATasaMin_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)120, "px", (short)17, "px", (short)18, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, false, "", "right");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "<tr>") ;
@@ -621,7 +621,7 @@ namespace GeneXus.Programs {
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td>") ;
 				/* Single line edit */
-				GxWebStd.gx_single_line_edit( context, edtFETOTMntExpoyAsim_Internalname, StringUtil.LTrim( StringUtil.NToC( A37FETOTMntExpoyAsim, 18, 2, ",", "")), context.localUtil.Format( A37FETOTMntExpoyAsim, "ZZZZZZZZZZZZZZ9.99"), TempTags, "", "", "", "", "", edtFETOTMntExpoyAsim_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)120, "px", (short)17, "px", (short)18, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, (bool)false, "", "right");
+				GxWebStd.gx_single_line_edit( context, edtFETOTMntExpoyAsim_Internalname, StringUtil.LTrim( StringUtil.NToC( A37FETOTMntExpoyAsim, 18, 2, ",", "")), context.localUtil.Format( A37FETOTMntExpoyAsim, "ZZZZZZZZZZZZZZ9.99"), TempTags, "", "", "", "", "", edtFETOTMntExpoyAsim_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)120, "px", (short)17, "px", (short)18, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, false, "", "right");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "<tr>") ;
@@ -631,7 +631,7 @@ namespace GeneXus.Programs {
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td>") ;
 				/* Single line edit */
-				GxWebStd.gx_single_line_edit( context, edtFETOTMntIVaenSusp_Internalname, StringUtil.LTrim( StringUtil.NToC( A39FETOTMntIVaenSusp, 18, 2, ",", "")), context.localUtil.Format( A39FETOTMntIVaenSusp, "ZZZZZZZZZZZZZZ9.99"), TempTags, "", "", "", "", "", edtFETOTMntIVaenSusp_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)120, "px", (short)17, "px", (short)18, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, (bool)false, "", "right");
+				GxWebStd.gx_single_line_edit( context, edtFETOTMntIVaenSusp_Internalname, StringUtil.LTrim( StringUtil.NToC( A39FETOTMntIVaenSusp, 18, 2, ",", "")), context.localUtil.Format( A39FETOTMntIVaenSusp, "ZZZZZZZZZZZZZZ9.99"), TempTags, "", "", "", "", "", edtFETOTMntIVaenSusp_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)120, "px", (short)17, "px", (short)18, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, false, "", "right");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "<tr>") ;
@@ -641,7 +641,7 @@ namespace GeneXus.Programs {
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td>") ;
 				/* Single line edit */
-				GxWebStd.gx_single_line_edit( context, edtFETOTMntTotal_Internalname, StringUtil.LTrim( StringUtil.NToC( A48FETOTMntTotal, 18, 2, ",", "")), context.localUtil.Format( A48FETOTMntTotal, "ZZZZZZZZZZZZZZ9.99"), TempTags, "", "", "", "", "", edtFETOTMntTotal_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)120, "px", (short)17, "px", (short)18, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, (bool)false, "", "right");
+				GxWebStd.gx_single_line_edit( context, edtFETOTMntTotal_Internalname, StringUtil.LTrim( StringUtil.NToC( A48FETOTMntTotal, 18, 2, ",", "")), context.localUtil.Format( A48FETOTMntTotal, "ZZZZZZZZZZZZZZ9.99"), TempTags, "", "", "", "", "", edtFETOTMntTotal_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)120, "px", (short)17, "px", (short)18, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, false, "", "right");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "<tr>") ;
@@ -651,7 +651,7 @@ namespace GeneXus.Programs {
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td>") ;
 				/* Single line edit */
-				GxWebStd.gx_single_line_edit( context, edtFETOTMntTotRetenido_Internalname, StringUtil.LTrim( StringUtil.NToC( A49FETOTMntTotRetenido, 18, 2, ",", "")), context.localUtil.Format( A49FETOTMntTotRetenido, "ZZZZZZZZZZZZZZ9.99"), TempTags, "", "", "", "", "", edtFETOTMntTotRetenido_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)120, "px", (short)17, "px", (short)18, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, (bool)false, "", "right");
+				GxWebStd.gx_single_line_edit( context, edtFETOTMntTotRetenido_Internalname, StringUtil.LTrim( StringUtil.NToC( A49FETOTMntTotRetenido, 18, 2, ",", "")), context.localUtil.Format( A49FETOTMntTotRetenido, "ZZZZZZZZZZZZZZ9.99"), TempTags, "", "", "", "", "", edtFETOTMntTotRetenido_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)120, "px", (short)17, "px", (short)18, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, false, "", "right");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "<tr>") ;
@@ -661,7 +661,7 @@ namespace GeneXus.Programs {
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td>") ;
 				/* Single line edit */
-				GxWebStd.gx_single_line_edit( context, edtFETOTMntTotCredFisc_Internalname, StringUtil.LTrim( StringUtil.NToC( A433FETOTMntTotCredFisc, 18, 2, ",", "")), context.localUtil.Format( A433FETOTMntTotCredFisc, "ZZZZZZZZZZZZZZ9.99"), TempTags, "", "", "", "", "", edtFETOTMntTotCredFisc_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)120, "px", (short)17, "px", (short)18, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, (bool)false, "", "right");
+				GxWebStd.gx_single_line_edit( context, edtFETOTMntTotCredFisc_Internalname, StringUtil.LTrim( StringUtil.NToC( A433FETOTMntTotCredFisc, 18, 2, ",", "")), context.localUtil.Format( A433FETOTMntTotCredFisc, "ZZZZZZZZZZZZZZ9.99"), TempTags, "", "", "", "", "", edtFETOTMntTotCredFisc_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)120, "px", (short)17, "px", (short)18, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, false, "", "right");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "<tr>") ;
@@ -671,7 +671,7 @@ namespace GeneXus.Programs {
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td>") ;
 				/* Single line edit */
-				GxWebStd.gx_single_line_edit( context, edtFETOTMontoNF_Internalname, StringUtil.LTrim( StringUtil.NToC( A54FETOTMontoNF, 18, 2, ",", "")), context.localUtil.Format( A54FETOTMontoNF, "ZZZZZZZZZZZZZZ9.99"), TempTags, "", "", "", "", "", edtFETOTMontoNF_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)120, "px", (short)17, "px", (short)18, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, (bool)false, "", "right");
+				GxWebStd.gx_single_line_edit( context, edtFETOTMontoNF_Internalname, StringUtil.LTrim( StringUtil.NToC( A54FETOTMontoNF, 18, 2, ",", "")), context.localUtil.Format( A54FETOTMontoNF, "ZZZZZZZZZZZZZZ9.99"), TempTags, "", "", "", "", "", edtFETOTMontoNF_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)120, "px", (short)17, "px", (short)18, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, false, "", "right");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "<tr>") ;
@@ -681,7 +681,7 @@ namespace GeneXus.Programs {
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td>") ;
 				/* Single line edit */
-				GxWebStd.gx_single_line_edit( context, edtFETOTMntPagar_Internalname, StringUtil.LTrim( StringUtil.NToC( A55FETOTMntPagar, 18, 2, ",", "")), context.localUtil.Format( A55FETOTMntPagar, "ZZZZZZZZZZZZZZ9.99"), TempTags, "", "", "", "", "", edtFETOTMntPagar_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)120, "px", (short)17, "px", (short)18, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, (bool)false, "", "right");
+				GxWebStd.gx_single_line_edit( context, edtFETOTMntPagar_Internalname, StringUtil.LTrim( StringUtil.NToC( A55FETOTMntPagar, 18, 2, ",", "")), context.localUtil.Format( A55FETOTMntPagar, "ZZZZZZZZZZZZZZ9.99"), TempTags, "", "", "", "", "", edtFETOTMntPagar_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)120, "px", (short)17, "px", (short)18, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, false, "", "right");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "</tbody>") ;
@@ -734,7 +734,7 @@ namespace GeneXus.Programs {
 				context.WriteHtmlText( "<tr>") ;
 				context.WriteHtmlText( "<td style=\"vertical-align:top\">") ;
 				/* Single line edit */
-				GxWebStd.gx_single_line_edit( context, edtFEHash_Internalname, StringUtil.RTrim( A231FEHash), "", TempTags, "", "", "", "", "", edtFEHash_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)200, "px", (short)17, "px", (short)100, (short)0, (short)0, (short)0, (short)1, (short)1, (short)-1, (bool)false, "", "left");
+				GxWebStd.gx_single_line_edit( context, edtFEHash_Internalname, StringUtil.RTrim( A231FEHash), "", TempTags, "", "", "", "", "", edtFEHash_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)200, "px", (short)17, "px", (short)100, (short)0, (short)0, (short)0, (short)1, (short)1, (short)-1, false, "", "left");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "</tbody>") ;
@@ -793,7 +793,7 @@ namespace GeneXus.Programs {
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "<td>") ;
 				/* Single line edit */
-				GxWebStd.gx_single_line_edit( context, edtFECAEFVD_Internalname, context.localUtil.Format(A109FECAEFVD, "99/99/99"), context.localUtil.Format( A109FECAEFVD, "99/99/99"), TempTags, "", "", "", "", "", edtFECAEFVD_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)70, "px", (short)17, "px", (short)8, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, (bool)false, "", "right");
+				GxWebStd.gx_single_line_edit( context, edtFECAEFVD_Internalname, context.localUtil.Format(A109FECAEFVD, "99/99/99"), context.localUtil.Format( A109FECAEFVD, "99/99/99"), TempTags, "", "", "", "", "", edtFECAEFVD_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)0, (short)0, "text", "", (short)70, "px", (short)17, "px", (short)8, (short)0, (short)0, (short)0, (short)1, (short)1, (short)0, false, "", "right");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "</tbody>") ;
@@ -836,7 +836,7 @@ namespace GeneXus.Programs {
 				context.WriteHtmlText( "<tr>") ;
 				context.WriteHtmlText( "<td colspan=\"2\">") ;
 				/* Single line edit */
-				GxWebStd.gx_single_line_edit( context, edtavResolucion_dgi_Internalname, StringUtil.RTrim( AV30Resolucion_DGI), "", TempTags, "", "", "", "", "", edtavResolucion_dgi_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)(edtavResolucion_dgi_Enabled), (short)0, "text", "", (short)400, "px", (short)17, "px", (short)100, (short)0, (short)0, (short)0, (short)1, (short)1, (short)-1, (bool)false, "", "left");
+				GxWebStd.gx_single_line_edit( context, edtavResolucion_dgi_Internalname, StringUtil.RTrim( AV30Resolucion_DGI), "", TempTags, "", "", "", "", "", edtavResolucion_dgi_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)1, (short)(edtavResolucion_dgi_Enabled), (short)0, "text", "", (short)400, "px", (short)17, "px", (short)100, (short)0, (short)0, (short)0, (short)1, (short)1, (short)-1, false, "", "left");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "<tr>") ;
@@ -951,14 +951,14 @@ namespace GeneXus.Programs {
 				{
 					subGrid1_Linesclass = subGrid1_Class+"Odd";
 				}
-				subGrid1_Backcolor = (int)(0xDBECFC);
+				subGrid1_Backcolor = 0xDBECFC;
 			}
 			else if ( subGrid1_Backcolorstyle == 3 )
 			{
 				subGrid1_Backstyle = 1;
 				if ( ( nGXsfl_84_idx % 2 ) == 0 )
 				{
-					subGrid1_Backcolor = (int)(0xF0F8FF);
+					subGrid1_Backcolor = 0xF0F8FF;
 					if ( StringUtil.StrCmp(subGrid1_Class, "") != 0 )
 					{
 						subGrid1_Linesclass = subGrid1_Class+"Even";
@@ -966,7 +966,7 @@ namespace GeneXus.Programs {
 				}
 				else
 				{
-					subGrid1_Backcolor = (int)(0xDBECFC);
+					subGrid1_Backcolor = 0xDBECFC;
 					if ( StringUtil.StrCmp(subGrid1_Class, "") != 0 )
 					{
 						subGrid1_Linesclass = subGrid1_Class+"Odd";
@@ -986,7 +986,7 @@ namespace GeneXus.Programs {
 			StyleString = "background:"+context.BuildHTMLColor( subGrid1_Backcolor)+";" ;
 			ROClassString = ClassString;
 			/* Subfile cell */
-			Grid1Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDETNroLinDet_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A56DETNroLinDet), 4, 0, ",", "")),context.localUtil.Format( (decimal)(A56DETNroLinDet), "ZZZ9"),"","","","","","",edtDETNroLinDet_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)4,(short)0,(short)0,(short)84,(short)1,(short)1,(short)0,(bool)false,"","right"});
+			Grid1Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDETNroLinDet_Internalname,StringUtil.LTrim( StringUtil.NToC( A56DETNroLinDet, 4, 0, ",", "")),context.localUtil.Format( A56DETNroLinDet, "ZZZ9"),"","","","","","",edtDETNroLinDet_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)4,(short)0,(short)0,(short)84,(short)1,(short)1,(short)0,false,"","right"});
 			if ( Grid1Container.GetWrapped() == 1 )
 			{
 				context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\""+""+"\">") ;
@@ -996,7 +996,7 @@ namespace GeneXus.Programs {
 			StyleString = "background:"+context.BuildHTMLColor( subGrid1_Backcolor)+";" ;
 			ROClassString = ClassString;
 			/* Subfile cell */
-			Grid1Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtavSeparacion_Internalname,StringUtil.RTrim( AV27separacion),"","","","","","","",edtavSeparacion_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)84,(short)1,(short)1,(short)-1,(bool)false,"","left"});
+			Grid1Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtavSeparacion_Internalname,StringUtil.RTrim( AV27separacion),"","","","","","","",edtavSeparacion_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)1,(short)0,(short)0,(short)84,(short)1,(short)1,(short)-1,false,"","left"});
 			if ( Grid1Container.GetWrapped() == 1 )
 			{
 				context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\""+""+"\">") ;
@@ -1006,7 +1006,7 @@ namespace GeneXus.Programs {
 			StyleString = "background:"+context.BuildHTMLColor( subGrid1_Backcolor)+";" ;
 			ROClassString = ClassString;
 			/* Subfile cell */
-			Grid1Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDETNomItem_Internalname,StringUtil.RTrim( A61DETNomItem),"","","","","","","",edtDETNomItem_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)80,(short)0,(short)0,(short)84,(short)1,(short)1,(short)-1,(bool)false,"","left"});
+			Grid1Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDETNomItem_Internalname,StringUtil.RTrim( A61DETNomItem),"","","","","","","",edtDETNomItem_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)80,(short)0,(short)0,(short)84,(short)1,(short)1,(short)-1,false,"","left"});
 			if ( Grid1Container.GetWrapped() == 1 )
 			{
 				context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\""+""+"\">") ;
@@ -1016,7 +1016,7 @@ namespace GeneXus.Programs {
 			StyleString = "background:"+context.BuildHTMLColor( subGrid1_Backcolor)+";" ;
 			ROClassString = ClassString;
 			/* Subfile cell */
-			Grid1Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDETCantidad_Internalname,StringUtil.LTrim( StringUtil.NToC( A63DETCantidad, 17, 3, ",", "")),context.localUtil.Format( A63DETCantidad, "ZZZZZZZZZZZZ9.999"),"","","","","","",edtDETCantidad_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)17,(short)0,(short)0,(short)84,(short)1,(short)1,(short)0,(bool)false,"","right"});
+			Grid1Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDETCantidad_Internalname,StringUtil.LTrim( StringUtil.NToC( A63DETCantidad, 17, 3, ",", "")),context.localUtil.Format( A63DETCantidad, "ZZZZZZZZZZZZ9.999"),"","","","","","",edtDETCantidad_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)17,(short)0,(short)0,(short)84,(short)1,(short)1,(short)0,false,"","right"});
 			if ( Grid1Container.GetWrapped() == 1 )
 			{
 				context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\""+""+"\">") ;
@@ -1026,7 +1026,7 @@ namespace GeneXus.Programs {
 			StyleString = "background:"+context.BuildHTMLColor( subGrid1_Backcolor)+";" ;
 			ROClassString = ClassString;
 			/* Subfile cell */
-			Grid1Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDETUniMed_Internalname,StringUtil.RTrim( A64DETUniMed),"","","","","","","",edtDETUniMed_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)4,(short)0,(short)0,(short)84,(short)1,(short)1,(short)-1,(bool)false,"","left"});
+			Grid1Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDETUniMed_Internalname,StringUtil.RTrim( A64DETUniMed),"","","","","","","",edtDETUniMed_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)4,(short)0,(short)0,(short)84,(short)1,(short)1,(short)-1,false,"","left"});
 			if ( Grid1Container.GetWrapped() == 1 )
 			{
 				context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\""+""+"\">") ;
@@ -1036,7 +1036,7 @@ namespace GeneXus.Programs {
 			StyleString = "background:"+context.BuildHTMLColor( subGrid1_Backcolor)+";" ;
 			ROClassString = ClassString;
 			/* Subfile cell */
-			Grid1Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDETPrecioUnitario_Internalname,StringUtil.LTrim( StringUtil.NToC( A65DETPrecioUnitario, 18, 2, ",", "")),context.localUtil.Format( A65DETPrecioUnitario, "ZZZZZZZZZZZZZZ9.99"),"","","","","","",edtDETPrecioUnitario_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)18,(short)0,(short)0,(short)84,(short)1,(short)1,(short)0,(bool)false,"","right"});
+			Grid1Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDETPrecioUnitario_Internalname,StringUtil.LTrim( StringUtil.NToC( A65DETPrecioUnitario, 18, 2, ",", "")),context.localUtil.Format( A65DETPrecioUnitario, "ZZZZZZZZZZZZZZ9.99"),"","","","","","",edtDETPrecioUnitario_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)18,(short)0,(short)0,(short)84,(short)1,(short)1,(short)0,false,"","right"});
 			if ( Grid1Container.GetWrapped() == 1 )
 			{
 				context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\""+""+"\">") ;
@@ -1046,10 +1046,10 @@ namespace GeneXus.Programs {
 			StyleString = "background:"+context.BuildHTMLColor( subGrid1_Backcolor)+";" ;
 			ROClassString = ClassString;
 			/* Subfile cell */
-			Grid1Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDETMontoItem_Internalname,StringUtil.LTrim( StringUtil.NToC( A78DETMontoItem, 18, 2, ",", "")),context.localUtil.Format( A78DETMontoItem, "ZZZZZZZZZZZZZZ9.99"),"","","","","","",edtDETMontoItem_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)18,(short)0,(short)0,(short)84,(short)1,(short)1,(short)0,(bool)false,"","right"});
+			Grid1Row.AddColumnProperties("edit", 1, this.isAjaxCallMode( ), new Object[] {edtDETMontoItem_Internalname,StringUtil.LTrim( StringUtil.NToC( A78DETMontoItem, 18, 2, ",", "")),context.localUtil.Format( A78DETMontoItem, "ZZZZZZZZZZZZZZ9.99"),"","","","","","",edtDETMontoItem_Jsonclick,(short)0,ClassString,StyleString,ROClassString,(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)18,(short)0,(short)0,(short)84,(short)1,(short)1,(short)0,false,"","right"});
 			Grid1Container.AddRow(Grid1Row);
 			nGXsfl_84_idx = (short)(((subGrid1_Islastpage==1)&&(nGXsfl_84_idx+1>subGrid1_Recordsperpage( )) ? 1 : nGXsfl_84_idx+1));
-			sGXsfl_84_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_84_idx), 4, 0), 4, "0");
+			sGXsfl_84_idx = StringUtil.PadL( StringUtil.LTrimStr( nGXsfl_84_idx, 4, 0), 4, "0");
 			edtDETNroLinDet_Internalname = sPrefix+"DETNROLINDET_"+sGXsfl_84_idx;
 			edtavSeparacion_Internalname = sPrefix+"vSEPARACION_"+sGXsfl_84_idx;
 			edtDETNomItem_Internalname = sPrefix+"DETNOMITEM_"+sGXsfl_84_idx;

@@ -37,15 +37,15 @@ namespace GeneXus.Programs {
                AV37Pgmname = "AceptarComprobante";
                context.Gx_err = 0;
                edtavReferencias_Enabled = 0;
-               context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtavReferencias_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtavReferencias_Enabled), 5, 0)));
+               context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtavReferencias_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtavReferencias_Enabled, 5, 0)));
                edtavFeemitelefono_Enabled = 0;
-               context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtavFeemitelefono_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtavFeemitelefono_Enabled), 5, 0)));
+               context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtavFeemitelefono_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtavFeemitelefono_Enabled, 5, 0)));
                edtavResolucion_dgi_Enabled = 0;
-               context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtavResolucion_dgi_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtavResolucion_dgi_Enabled), 5, 0)));
+               context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtavResolucion_dgi_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( edtavResolucion_dgi_Enabled, 5, 0)));
                /* Using cursor H004D2 */
                pr_default.execute(0, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId});
                A310FEFacturaEsExterna = H004D2_A310FEFacturaEsExterna[0];
-               context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A310FEFacturaEsExterna", StringUtil.Str( (decimal)(A310FEFacturaEsExterna), 1, 0));
+               context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A310FEFacturaEsExterna", StringUtil.Str( A310FEFacturaEsExterna, 1, 0));
                n310FEFacturaEsExterna = H004D2_n310FEFacturaEsExterna[0];
                A15FEEMIRznSoc = H004D2_A15FEEMIRznSoc[0];
                context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A15FEEMIRznSoc", A15FEEMIRznSoc);
@@ -54,19 +54,19 @@ namespace GeneXus.Programs {
                context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A22FEEMIDomFiscal", A22FEEMIDomFiscal);
                n22FEEMIDomFiscal = H004D2_n22FEEMIDomFiscal[0];
                A14FEEMIRUCEmisor = H004D2_A14FEEMIRUCEmisor[0];
-               context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A14FEEMIRUCEmisor", StringUtil.LTrim( StringUtil.Str( (decimal)(A14FEEMIRUCEmisor), 12, 0)));
+               context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A14FEEMIRUCEmisor", StringUtil.LTrim( StringUtil.Str( A14FEEMIRUCEmisor, 12, 0)));
                n14FEEMIRUCEmisor = H004D2_n14FEEMIRUCEmisor[0];
                A4FEIDDocTipoCFE = H004D2_A4FEIDDocTipoCFE[0];
-               context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A4FEIDDocTipoCFE", StringUtil.LTrim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0)));
+               context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A4FEIDDocTipoCFE", StringUtil.LTrim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0)));
                n4FEIDDocTipoCFE = H004D2_n4FEIDDocTipoCFE[0];
                A5FEIDDocSerie = H004D2_A5FEIDDocSerie[0];
                context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A5FEIDDocSerie", A5FEIDDocSerie);
                n5FEIDDocSerie = H004D2_n5FEIDDocSerie[0];
                A6FEIDDocNro = H004D2_A6FEIDDocNro[0];
-               context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A6FEIDDocNro", StringUtil.LTrim( StringUtil.Str( (decimal)(A6FEIDDocNro), 7, 0)));
+               context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A6FEIDDocNro", StringUtil.LTrim( StringUtil.Str( A6FEIDDocNro, 7, 0)));
                n6FEIDDocNro = H004D2_n6FEIDDocNro[0];
                A12FEIDDocFmaPago = H004D2_A12FEIDDocFmaPago[0];
-               context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A12FEIDDocFmaPago", StringUtil.Str( (decimal)(A12FEIDDocFmaPago), 1, 0));
+               context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A12FEIDDocFmaPago", StringUtil.Str( A12FEIDDocFmaPago, 1, 0));
                n12FEIDDocFmaPago = H004D2_n12FEIDDocFmaPago[0];
                A13FEIDDocFchVenc = H004D2_A13FEIDDocFchVenc[0];
                context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A13FEIDDocFchVenc", context.localUtil.Format(A13FEIDDocFchVenc, "99/99/99"));
@@ -126,7 +126,7 @@ namespace GeneXus.Programs {
                /* Using cursor H004D3 */
                pr_default.execute(1, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId});
                A310FEFacturaEsExterna = H004D3_A310FEFacturaEsExterna[0];
-               context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A310FEFacturaEsExterna", StringUtil.Str( (decimal)(A310FEFacturaEsExterna), 1, 0));
+               context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A310FEFacturaEsExterna", StringUtil.Str( A310FEFacturaEsExterna, 1, 0));
                n310FEFacturaEsExterna = H004D3_n310FEFacturaEsExterna[0];
                A231FEHash = H004D3_A231FEHash[0];
                context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A231FEHash", A231FEHash);
@@ -138,7 +138,7 @@ namespace GeneXus.Programs {
                /* Using cursor H004D4 */
                pr_default.execute(2, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId});
                A310FEFacturaEsExterna = H004D4_A310FEFacturaEsExterna[0];
-               context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A310FEFacturaEsExterna", StringUtil.Str( (decimal)(A310FEFacturaEsExterna), 1, 0));
+               context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A310FEFacturaEsExterna", StringUtil.Str( A310FEFacturaEsExterna, 1, 0));
                n310FEFacturaEsExterna = H004D4_n310FEFacturaEsExterna[0];
                pr_default.close(2);
                WS4D2( ) ;
@@ -237,15 +237,15 @@ namespace GeneXus.Programs {
 
       protected void RenderHtmlCloseForm4D2( )
       {
-         GxWebStd.gx_hidden_field( context, sPrefix+"nRC_Grid1", StringUtil.LTrim( StringUtil.NToC( (decimal)(nRC_Grid1), 4, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, sPrefix+"nRC_Grid3", StringUtil.LTrim( StringUtil.NToC( (decimal)(nRC_Grid3), 4, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, sPrefix+"nRC_Grid2", StringUtil.LTrim( StringUtil.NToC( (decimal)(nRC_Grid2), 4, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, sPrefix+"wcpOA1EmpresaId", StringUtil.LTrim( StringUtil.NToC( (decimal)(wcpOA1EmpresaId), 18, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"nRC_Grid1", StringUtil.LTrim( StringUtil.NToC( nRC_Grid1, 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"nRC_Grid3", StringUtil.LTrim( StringUtil.NToC( nRC_Grid3, 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"nRC_Grid2", StringUtil.LTrim( StringUtil.NToC( nRC_Grid2, 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"wcpOA1EmpresaId", StringUtil.LTrim( StringUtil.NToC( wcpOA1EmpresaId, 18, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, sPrefix+"wcpOA2FEFechaAlta", context.localUtil.DToC( wcpOA2FEFechaAlta, 0, "/"));
-         GxWebStd.gx_hidden_field( context, sPrefix+"wcpOA3FECabId", StringUtil.LTrim( StringUtil.NToC( (decimal)(wcpOA3FECabId), 15, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, sPrefix+"EMPRESAID", StringUtil.LTrim( StringUtil.NToC( (decimal)(A1EmpresaId), 18, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"wcpOA3FECabId", StringUtil.LTrim( StringUtil.NToC( wcpOA3FECabId, 15, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"EMPRESAID", StringUtil.LTrim( StringUtil.NToC( A1EmpresaId, 18, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, sPrefix+"FEFECHAALTA", context.localUtil.DToC( A2FEFechaAlta, 0, "/"));
-         GxWebStd.gx_hidden_field( context, sPrefix+"FECABID", StringUtil.LTrim( StringUtil.NToC( (decimal)(A3FECabId), 15, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"FECABID", StringUtil.LTrim( StringUtil.NToC( A3FECabId, 15, 0, ",", "")));
          if ( ( StringUtil.Len( sPrefix) != 0 ) && context.isAjaxRequest( ) )
          {
             context.AddJavascriptSource("aceptarcomprobante.js", "?2023111718371468");
@@ -311,8 +311,8 @@ namespace GeneXus.Programs {
          wbStart = 0;
          if ( StringUtil.Len( sPrefix) == 0 )
          {
-            ((GXWebListControl)Form.Meta).addItem("generator", "GeneXus C# 10_2_5-80183", 0) ;
-            ((GXWebListControl)Form.Meta).addItem("description", "Aceptar Comprobante", 0) ;
+            Form.Meta.addItem("generator", "GeneXus C# 10_2_5-80183", 0) ;
+            Form.Meta.addItem("description", "Aceptar Comprobante", 0) ;
             context.wjLoc = "";
             context.nUserReturn = 0;
             context.wbHandled = 0;

@@ -64,9 +64,9 @@ namespace GeneXus.Programs {
 				GxReport.GxOpenDoc(AV8nompdf);
 				GxReport.GxDrawText(StringUtil.Trim( P004E2_A15FEEMIRznSoc[0]));
 				GxReport.GxDrawText(StringUtil.Trim( P004E2_A22FEEMIDomFiscal[0]));
-				GxReport.GxDrawText("RUC Emisor "+StringUtil.Trim( StringUtil.Str( (decimal)(P004E2_A14FEEMIRUCEmisor[0]), 12, 0)));
-				GxReport.GxDrawText(cmbFEIDDocTipoCFE.getItemText(StringUtil.Trim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0)))+"  Serie "+StringUtil.Trim( A5FEIDDocSerie)+"  Número "+StringUtil.Trim( StringUtil.Str( (decimal)(P004E2_A6FEIDDocNro[0]), 7, 0)));
-				GxReport.GxDrawText("Forma de pago "+cmbFEIDDocFmaPago.getItemText(StringUtil.Str( (decimal)(P004E2_A12FEIDDocFmaPago[0]), 1, 0)));
+				GxReport.GxDrawText("RUC Emisor "+StringUtil.Trim( StringUtil.Str( P004E2_A14FEEMIRUCEmisor[0], 12, 0)));
+				GxReport.GxDrawText(cmbFEIDDocTipoCFE.getItemText(StringUtil.Trim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0)))+"  Serie "+StringUtil.Trim( A5FEIDDocSerie)+"  Número "+StringUtil.Trim( StringUtil.Str( P004E2_A6FEIDDocNro[0], 7, 0)));
+				GxReport.GxDrawText("Forma de pago "+cmbFEIDDocFmaPago.getItemText(StringUtil.Str( P004E2_A12FEIDDocFmaPago[0], 1, 0)));
 				GxReport.GxDrawText("Fecha "+context.localUtil.Format(P004E2_A7FEIDDocFchEmis[0], "99/99/99")+"  Vencimiento "+context.localUtil.Format(P004E2_A13FEIDDocFchVenc[0], "99/99/99")+"  Moneda "+StringUtil.Trim( P004E2_A34FETOTTpoMoneda[0]));
 				GxReport.GxDrawText("Receptor "+StringUtil.Trim( P004E2_A27FERECDocRecep[0])+"  "+StringUtil.Trim( P004E2_A28FERECRznSocRecep[0])+"  "+StringUtil.Trim( P004E2_A29FERECDirRecep[0]));
 				if ( ( A4FEIDDocTipoCFE == 182 ) || ( A4FEIDDocTipoCFE == 282 ) )
@@ -75,7 +75,7 @@ namespace GeneXus.Programs {
 					pr_default.execute(2, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId});
 					while ( (pr_default.getStatus(2) != 101) )
 					{
-						GxReport.GxDrawText(StringUtil.Trim( StringUtil.Str( (decimal)(P004E4_A56DETNroLinDet[0]), 4, 0))+"  Retención "+StringUtil.Trim( P004E4_A74DETCodRet[0])+"  Monto sujeto "+StringUtil.Trim( context.localUtil.Format( P004E4_A76DETMntSujetoaRet[0], "ZZZZZZZZZZZZZZ9.99"))+"  Tasa "+StringUtil.Trim( context.localUtil.Format( P004E4_A75DETTasa[0], "ZZ9.999"))+"  Valor "+StringUtil.Trim( context.localUtil.Format( P004E4_A77DETValRetPerc[0], "ZZZZZZZZZZZZZZ9.99")));
+						GxReport.GxDrawText(StringUtil.Trim( StringUtil.Str( P004E4_A56DETNroLinDet[0], 4, 0))+"  Retención "+StringUtil.Trim( P004E4_A74DETCodRet[0])+"  Monto sujeto "+StringUtil.Trim( context.localUtil.Format( P004E4_A76DETMntSujetoaRet[0], "ZZZZZZZZZZZZZZ9.99"))+"  Tasa "+StringUtil.Trim( context.localUtil.Format( P004E4_A75DETTasa[0], "ZZ9.999"))+"  Valor "+StringUtil.Trim( context.localUtil.Format( P004E4_A77DETValRetPerc[0], "ZZZZZZZZZZZZZZ9.99")));
 						pr_default.readNext(2);
 					}
 					pr_default.close(2);
@@ -86,7 +86,7 @@ namespace GeneXus.Programs {
 					pr_default.execute(1, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId});
 					while ( (pr_default.getStatus(1) != 101) )
 					{
-						GxReport.GxDrawText(StringUtil.Trim( StringUtil.Str( (decimal)(P004E3_A56DETNroLinDet[0]), 4, 0))+"  "+StringUtil.Trim( P004E3_A61DETNomItem[0])+"  "+StringUtil.Trim( context.localUtil.Format( P004E3_A63DETCantidad[0], "ZZZZZZZZZZZZ9.999"))+" "+StringUtil.Trim( P004E3_A64DETUniMed[0])+"  x "+StringUtil.Trim( context.localUtil.Format( P004E3_A65DETPrecioUnitario[0], "ZZZZZZZZZZZZZZ9.99"))+"  = "+StringUtil.Trim( context.localUtil.Format( P004E3_A78DETMontoItem[0], "ZZZZZZZZZZZZZZ9.99")));
+						GxReport.GxDrawText(StringUtil.Trim( StringUtil.Str( P004E3_A56DETNroLinDet[0], 4, 0))+"  "+StringUtil.Trim( P004E3_A61DETNomItem[0])+"  "+StringUtil.Trim( context.localUtil.Format( P004E3_A63DETCantidad[0], "ZZZZZZZZZZZZ9.999"))+" "+StringUtil.Trim( P004E3_A64DETUniMed[0])+"  x "+StringUtil.Trim( context.localUtil.Format( P004E3_A65DETPrecioUnitario[0], "ZZZZZZZZZZZZZZ9.99"))+"  = "+StringUtil.Trim( context.localUtil.Format( P004E3_A78DETMontoItem[0], "ZZZZZZZZZZZZZZ9.99")));
 						pr_default.readNext(1);
 					}
 					pr_default.close(1);
@@ -103,7 +103,7 @@ namespace GeneXus.Programs {
 				GxReport.GxDrawText("Crédito fiscal "+StringUtil.Trim( context.localUtil.Format( P004E2_A433FETOTMntTotCredFisc[0], "ZZZZZZZZZZZZZZ9.99")));
 				GxReport.GxDrawText("Monto no facturable "+StringUtil.Trim( context.localUtil.Format( P004E2_A54FETOTMontoNF[0], "ZZZZZZZZZZZZZZ9.99")));
 				GxReport.GxDrawText("Total a pagar "+StringUtil.Trim( context.localUtil.Format( P004E2_A55FETOTMntPagar[0], "ZZZZZZZZZZZZZZ9.99")));
-				GxReport.GxDrawText("Constancia nro. "+StringUtil.Trim( StringUtil.Str( (decimal)(P004E2_A107FECAENA[0]), 11, 0))+"  Serie "+StringUtil.Trim( A5FEIDDocSerie)+" Del "+StringUtil.Trim( StringUtil.Str( (decimal)(P004E2_A105FECAEDnro[0]), 7, 0))+" al "+StringUtil.Trim( StringUtil.Str( (decimal)(P004E2_A106FECAEHnro[0]), 7, 0))+"  Fecha de vencimiento "+context.localUtil.Format(P004E2_A109FECAEFVD[0], "99/99/99"));
+				GxReport.GxDrawText("Constancia nro. "+StringUtil.Trim( StringUtil.Str( P004E2_A107FECAENA[0], 11, 0))+"  Serie "+StringUtil.Trim( A5FEIDDocSerie)+" Del "+StringUtil.Trim( StringUtil.Str( P004E2_A105FECAEDnro[0], 7, 0))+" al "+StringUtil.Trim( StringUtil.Str( P004E2_A106FECAEHnro[0], 7, 0))+"  Fecha de vencimiento "+context.localUtil.Format(P004E2_A109FECAEFVD[0], "99/99/99"));
 				GxReport.GxDrawText("Código de seguridad "+StringUtil.Trim( AV9FEHash));
 				GxReport.GxEndDocument();
 				break;

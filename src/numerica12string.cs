@@ -23,7 +23,7 @@ namespace GeneXus.Programs {
 
 		void executePrivate( )
 		{
-			AV9Texto = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV8Numero), 12, 0)), 12, "0");
+			AV9Texto = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( AV8Numero, 12, 0)), 12, "0");
 			this.cleanup();
 		}
 

@@ -23,7 +23,7 @@ namespace GeneXus.Programs {
 
 		void executePrivate( )
 		{
-			AV9Texto = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV8Numero), 2, 0)), 2, "0");
+			AV9Texto = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( AV8Numero, 2, 0)), 2, "0");
 			this.cleanup();
 		}
 
