@@ -24,7 +24,6 @@ namespace GeneXus.Programs
 			context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, imgavImprimir_Internalname, "Tooltiptext", imgavImprimir_Tooltiptext);
 			imgavImprimir_Linktarget = "_BLANK";
 			context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, imgavImprimir_Internalname, "Linktarget", imgavImprimir_Linktarget);
-			GXt_char1 = AV29nompdf;
 			new prcgetparm(context ).execute(  "LOGS", out  GXt_char1) ;
 			AV29nompdf = StringUtil.Trim( GXt_char1)+"fact"+StringUtil.Trim( StringUtil.Str( A3FECabId, 15, 0))+".pdf";
 			imgavImprimir_Link = formatLink("arcomprobantecfe.aspx") + "?" + UrlEncode("" +A1EmpresaId) + "," + UrlEncode(DateTimeUtil.FormatDateParm(A2FEFechaAlta)) + "," + UrlEncode("" +A3FECabId) + "," + UrlEncode(StringUtil.RTrim(AV29nompdf)) + "," + UrlEncode(StringUtil.RTrim(A231FEHash));
@@ -161,12 +160,9 @@ namespace GeneXus.Programs
 				{
 					AV24montoQR = A55FETOTMntPagar;
 				}
-				GXt_char1 = AV20qr_url;
 				new numerica12string(context ).execute(  A14FEEMIRUCEmisor, out  GXt_char1) ;
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A14FEEMIRUCEmisor", StringUtil.LTrim( StringUtil.Str( A14FEEMIRUCEmisor, 12, 0)));
-				GXt_char2 = AV20qr_url;
 				new prcconvnumeroastring2d(context ).execute(  (short)(DateTimeUtil.Day( AV5FECabTmstFirma)), out  GXt_char2) ;
-				GXt_char3 = AV20qr_url;
 				new prcconvnumeroastring2d(context ).execute(  (short)(DateTimeUtil.Month( AV5FECabTmstFirma)), out  GXt_char3) ;
 				AV20qr_url = "https://www.efactura.dgi.gub.uy/consultaQR/cfe?"+StringUtil.Trim( GXt_char1)+","+StringUtil.Trim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0))+","+StringUtil.Trim( A5FEIDDocSerie)+","+StringUtil.Trim( StringUtil.Str( A6FEIDDocNro, 7, 0))+","+StringUtil.Trim( StringUtil.Str( AV24montoQR, 17, 2))+","+GXt_char2+"%2F"+GXt_char3+"%2F"+StringUtil.Trim( StringUtil.Str( DateTimeUtil.Year( AV5FECabTmstFirma), 10, 0))+","+AV25FEHash;
 				AV19data = AV20qr_url;

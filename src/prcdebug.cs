@@ -20,16 +20,13 @@ namespace GeneXus.Programs {
 
 		void executePrivate( )
 		{
-			GXt_char1 = AV9Logs;
-			new prcgetparm(context ).execute(  "LOGS", out  GXt_char1) ;
-			AV9Logs = GXt_char1;
+			new prcgetparm(context ).execute(  "LOGS", out  AV9Logs) ;
 			System.IO.File.AppendAllText( StringUtil.Trim( AV9Logs)+"debug.log", context.localUtil.TToC( DateTime.Now, 10, 8, 0, 3, "/", ":", " ")+" "+AV8Mensaje+StringUtil.NewLine( ));
 			this.cleanup();
 		}
 
 		private string AV8Mensaje ;
 		private string AV9Logs ;
-		private string GXt_char1 ;
 	}
 
 }
