@@ -684,7 +684,7 @@ namespace GeneXus.Programs {
 		msglist LclMsgLst ;
 		/// <summary>
 		/// H004D5 returns the key, the same header columns as H004D2 and the item-line columns. Its
-		/// line number at 594 has no null flag, so every row it returns carries one.
+		/// line number has no null flag, so every row it returns carries one.
 		/// </summary>
 		long[] H004D5_A1EmpresaId ;
 		DateTime[] H004D5_A2FEFechaAlta ;

@@ -1,4 +1,4 @@
-/* J6-J10: calls on the component's own URL, through the handler that web.config maps. */
+/* Calls on the component's own URL, through the handler that web.config maps. */
 using System;
 using System.Web;
 using Xunit;

@@ -1,4 +1,4 @@
-/* J1-J4 and J11: the component inside a parent page, and the rules those jobs rest on. */
+/* The component inside a parent page, and the rules it rests on. */
 using System;
 using System.IO;
 using System.Text.RegularExpressions;

@@ -1,4 +1,4 @@
-/* J5: the print page that the "Imprimir Comprobante" image links to. */
+/* The print page that the "Imprimir Comprobante" image links to. */
 using System.IO;
 using System.Text;
 using System.Web;
