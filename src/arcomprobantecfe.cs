@@ -1,4 +1,4 @@
-/* Print page of a voucher: its lines of text to the PDF file nompdf, then that PDF to the browser. */
+/* Print page of a voucher: its lines of text to a PDF file in the LOGS folder, under the file name of nompdf, then that PDF to the browser. */
 using System;
 using GeneXus.Application;
 using GeneXus.Data.NTier;

@@ -14,7 +14,7 @@ public class PrintTests
 	}
 
 	[Fact]
-	public void WritesTheVouchersPdfAtNompdf()
+	public void WritesTheVouchersPdfInTheLogsFolder()
 	{
 		string nompdf = Path.Combine(Path.GetTempPath(), "fact1.pdf");
 		File.Delete(nompdf);
